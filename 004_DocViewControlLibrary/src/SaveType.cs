@@ -1,0 +1,4 @@
+namespace DocViewControlLibrary
+{
+    public enum SaveType { Save, SaveAs, SaveCopyAs }
+}

@@ -1,0 +1,4 @@
+namespace DocViewControlLibrary
+{
+    public delegate void SerializeDocumentEventHandler(object sender, SerializeDocumentEventArgs e);
+}

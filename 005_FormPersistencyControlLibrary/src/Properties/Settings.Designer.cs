@@ -1,0 +1,64 @@
+namespace FormPersistencyControlLibrary.Properties {
+    
+    
+    [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "9.0.0.0")]
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase {
+        
+        private static Settings defaultInstance = ((Settings)(global::System.Configuration.ApplicationSettingsBase.Synchronized(new Settings())));
+        
+        public static Settings Default {
+            get {
+                return defaultInstance;
+            }
+        }
+        
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool MainFormPositionWasSaved2 {
+            get {
+                return ((bool)(this["MainFormPositionWasSaved2"]));
+            }
+            set {
+                this["MainFormPositionWasSaved2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0, 0")]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        public global::System.Drawing.Point MainFormLocation2 {
+            get {
+                return ((global::System.Drawing.Point)(this["MainFormLocation2"]));
+            }
+            set {
+                this["MainFormLocation2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Normal")]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        public global::System.Windows.Forms.FormWindowState MainFormWindowState2 {
+            get {
+                return ((global::System.Windows.Forms.FormWindowState)(this["MainFormWindowState2"]));
+            }
+            set {
+                this["MainFormWindowState2"] = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("640, 440")]
+        public global::System.Drawing.Size MainFormSize2 {
+            get {
+                return ((global::System.Drawing.Size)(this["MainFormSize2"]));
+            }
+            set {
+                this["MainFormSize2"] = value;
+            }
+        }
+    }
+}
