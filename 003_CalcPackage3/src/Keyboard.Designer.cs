@@ -6,7 +6,6 @@ namespace CalcPackage3
 	using System.ComponentModel;
 	using System.Drawing;
 	using System.Windows.Forms;
-	using Braretia.Irregular;
 	
 	public partial class Keyboard : System.Windows.Forms.UserControl
 	{

@@ -4,7 +4,6 @@ namespace CalcPackage3
 	using System.Collections.Generic;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using Braretia.Irregular;
 
 	public partial class Keyboard : System.Windows.Forms.UserControl
 	{

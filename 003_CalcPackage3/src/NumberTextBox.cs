@@ -14,7 +14,7 @@ namespace CalcPackage3
             : base(location, v)
         {
 
-            control = new BraretiaCalc.InputBox();
+            control = new InputBox();
             control.Width = 150;
             InitControl();
             ShowValueInControl();
@@ -31,7 +31,7 @@ namespace CalcPackage3
         public NumberTextBox(Point location, string s)
             : base(location, new DoubleValue(0))
         {
-            BraretiaCalc.InputBox i=new BraretiaCalc.InputBox();
+            InputBox i=new InputBox();
             i.Text = s;
             control = i;
             control.Width = 150;

@@ -7,7 +7,7 @@ namespace FormPersistencyControlLibrary.Properties
     using System.Windows.Forms;
 
     [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "12.0.0.0")]
-    internal sealed class Settings : ApplicationSettingsBase
+    internal sealed partial class Settings : ApplicationSettingsBase
     {
         // Fields
         private static Settings defaultInstance = ((Settings) Synchronized(new Settings()));

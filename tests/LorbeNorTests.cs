@@ -1,0 +1,22 @@
+using LorbeNor;
+using Xunit;
+
+namespace Tests
+{
+    public class LorbeNorTests
+    {
+        [Fact]
+        public void StringToUnicodeGivesHexCodeUnits()
+        {
+            Assert.Equal("0041-00E9", Global.StringToUnicode("Aé", "-"));
+        }
+
+        [Fact]
+        public void EnsureTrailingSlashAddsOneBackslash()
+        {
+            Assert.Equal(@"C:\a\", Global.EnsureTrailingSlash(@"C:\a"));
+            Assert.Equal(@"C:\a\", Global.EnsureTrailingSlash(@"C:\a\"));
+            Assert.Equal(@"\", Global.EnsureTrailingSlash(""));
+        }
+    }
+}
