@@ -930,7 +930,7 @@ namespace ViCalc {
 			this.calcDisplay.Keyboard = this.keyboard1;
 			this.calcDisplay.MemoryValue = doubleValue1;
 			this.calcDisplay.Name = "calcDisplay";
-			this.calcDisplay.NonDecimalLength = CalcPackage3.NonDecimalLength.QWord;
+			this.calcDisplay.NonDecimalLength = CalcPackage3.NonDecimalLength.Qword;
 			this.calcDisplay.Protocol = this.gridProtocol;
 			this.helpProvider.SetShowHelp(this.calcDisplay, ((bool)(resources.GetObject("calcDisplay.ShowHelp"))));
 			this.calcDisplay.AngleChanged += new System.EventHandler(this.calcDisplay_AngleChanged);

@@ -153,13 +153,13 @@ namespace ViCalc {
 
 		private void UpdateNonDecimalLengthInStatusBar() {
 			switch(calcDisplay.NonDecimalLength) {
-				case NonDecimalLength.DWord:
+				case NonDecimalLength.Dword:
 					nonDecimalLengthToolStripDropDownButton.Text = CalcPackage3.Properties.Resources.NonDecimalLengthDword;
 					break;
 				case NonDecimalLength.Word:
 					nonDecimalLengthToolStripDropDownButton.Text = CalcPackage3.Properties.Resources.NonDecimalLengthWord;
 					break;
-				case NonDecimalLength.Byte:
+				case NonDecimalLength.ByteLength:
 					nonDecimalLengthToolStripDropDownButton.Text = CalcPackage3.Properties.Resources.NonDecimalLengthByte;
 					break;
 				default:
@@ -169,11 +169,11 @@ namespace ViCalc {
 		}
 
 		private void qwordToolStripMenuItem_Click(object sender, EventArgs e) {
-			calcDisplay.NonDecimalLength = NonDecimalLength.QWord;
+			calcDisplay.NonDecimalLength = NonDecimalLength.Qword;
 		}
 
 		private void dwordToolStripMenuItem_Click(object sender, EventArgs e) {
-			calcDisplay.NonDecimalLength = NonDecimalLength.DWord;
+			calcDisplay.NonDecimalLength = NonDecimalLength.Dword;
 		}
 
 		private void wordToolStripMenuItem1_Click(object sender, EventArgs e) {
@@ -181,14 +181,14 @@ namespace ViCalc {
 		}
 
 		private void byteToolStripMenuItem_Click(object sender, EventArgs e) {
-			calcDisplay.NonDecimalLength = NonDecimalLength.Byte;
+			calcDisplay.NonDecimalLength = NonDecimalLength.ByteLength;
 		}
 
 		private void toolsNumberFormatToolStripMenuItem_Click(object sender, EventArgs e) {
 			CalcPackage3.ProtFormatDlg protFormatDlg = new ProtFormatDlg();
 
 			switch((EnumProtFormat)CalcPackage3.Properties.Settings.Default.EnumProtFormat) {
-				case EnumProtFormat.General:
+				case EnumProtFormat.GeneralPrec:
 					protFormatDlg.generalPrecRadioButton.Checked = true;
 					break;
 				case EnumProtFormat.Scientific:
@@ -211,7 +211,7 @@ namespace ViCalc {
 			if(protFormatDlg.ShowDialog() == DialogResult.OK) {
 
 				if(protFormatDlg.generalPrecRadioButton.Checked)
-					CalcPackage3.Properties.Settings.Default.EnumProtFormat = (int)EnumProtFormat.General;
+					CalcPackage3.Properties.Settings.Default.EnumProtFormat = (int)EnumProtFormat.GeneralPrec;
 				else
 				if(protFormatDlg.scientificRadioButton.Checked)
 					CalcPackage3.Properties.Settings.Default.EnumProtFormat = (int)EnumProtFormat.Scientific;
@@ -219,7 +219,7 @@ namespace ViCalc {
 				if(protFormatDlg.fixedPointRadioButton.Checked)
 					CalcPackage3.Properties.Settings.Default.EnumProtFormat = (int)EnumProtFormat.FixedPoint;
 				else
-					CalcPackage3.Properties.Settings.Default.EnumProtFormat = (int)EnumProtFormat.Engineering;
+					CalcPackage3.Properties.Settings.Default.EnumProtFormat = (int)EnumProtFormat.General;
 
 				CalcPackage3.Properties.Settings.Default.GeneralPrecision =
 					Convert.ToInt32(protFormatDlg.generalPrecisionComboBox.Text);
@@ -623,7 +623,7 @@ namespace ViCalc {
 			this.docViewComponent.AutosaveOnClosing = ViCalc.Properties.Settings.Default.autoSaveProtocol;
 
 			if(ViCalc.Properties.Settings.Default.DateTimeStampAtStart)
-				CalcPackage3.CalcDisplay.Default.PerformOperation(CalcOperation.DateTimeStamp);
+				CalcPackage3.CalcDisplay.Default.PerformOperation(CalcOperation.ProtocolSeparator);
 		}
 
 		private void helpViCalcHelpToolStripMenuItem_Click(object sender, EventArgs e) {
