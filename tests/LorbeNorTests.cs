@@ -18,5 +18,13 @@ namespace Tests
             Assert.Equal(@"C:\a\", Global.EnsureTrailingSlash(@"C:\a\"));
             Assert.Equal(@"\", Global.EnsureTrailingSlash(""));
         }
+
+        [Fact]
+        public void GetFormattedFilenameStaysWithinTheWidth()
+        {
+            Assert.Equal(@"\f.txt", Global.GetFormattedFilename(@"C:\aaaaa\f.txt", 11));
+            Assert.Equal(@"C:\...\f.txt", Global.GetFormattedFilename(@"C:\aaaaa\f.txt", 12));
+            Assert.True(Global.GetFormattedFilename(@"C:\aaaa\f.txt", 11).Length <= 11);
+        }
     }
 }

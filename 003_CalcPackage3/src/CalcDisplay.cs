@@ -2529,10 +2529,11 @@ namespace CalcPackage3
             else
             {
                 CalcExpression ce = num.GetPrevExpression();
-                // Walks back while the new operation binds more loosely. The walk stops at the
-                // head or just after a Bracket, so a calculation never crosses an open bracket.
-                while (operation.operationPrio < ce.operationPrio && ce.GetPrevExpression() != null &&
-                    !(ce.GetPrevExpression() is Bracket))
+                // Walks back while the new operation binds no more tightly than the node before.
+                // The walk stops at the head or just after a Bracket, so a calculation never
+                // crosses an open bracket.
+                while (ce.GetPrevExpression() != null && !(ce.GetPrevExpression() is Bracket) &&
+                    operation.operationPrio <= ce.GetPrevExpression().operationPrio)
                     ce = ce.GetPrevExpression();
                 operation.SetPrevExpression(ce.GetPrevExpression());
                 if (ce.GetPrevExpression() == null)

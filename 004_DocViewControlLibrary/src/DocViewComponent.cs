@@ -673,7 +673,7 @@ namespace DocViewControlLibrary
             catch (Exception ex)
             {
                 MessageBox.Show(host,
-                    "Can't open file: " + FileName +
+                    "Can't open file: " + fileName +
                     "\r\n" + ex.Message, Application.ProductName);
                 return false;
             }

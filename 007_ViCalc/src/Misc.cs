@@ -146,9 +146,9 @@ namespace ViCalc {
             if (dlg.ShowDialog() == DialogResult.OK) {
                 string s1 = dlg.userNameTextBox.Text.Trim();
                 string s2 = dlg.licenseTextBox.Text.Trim(); 
-                // 0x10BB is the same number as 4273, so the value stored below equals the code the
-                // user entered.
-                if (Misc.GetSerialNumber(s1, 0x10BB) == s2) {
+                // The same number as in IstLizensiert, so the value stored below equals the code
+                // the user entered.
+                if (Misc.GetSerialNumber(s1, 4273) == s2) {
                     Properties.Settings.Default.monitor = s1;
                     Properties.Settings.Default.indent = Misc.GetSerialNumber(s1, 4273);
                     Properties.Settings.Default.Save(); 

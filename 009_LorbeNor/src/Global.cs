@@ -71,7 +71,7 @@ namespace LorbeNor
             StringBuilder sb = new StringBuilder();
 
             int linelen = sb.Length;
-            int min4pathlen = parts[0].Length + 3;
+            int min4pathlen = parts[0].Length + 4;
             bool firstfilenameincluded = false;
             string filenamepart;
             int filenameRestStrLength;
