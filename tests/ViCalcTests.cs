@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Configuration;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using CalcPackage3;
+using DocViewControlLibrary;
+using ViCalc;
+using Xunit;
+
+namespace Tests
+{
+    public class ViCalcTests
+    {
+        static ApplicationSettingsBase Settings => (ApplicationSettingsBase)typeof(TopLevelForm).Assembly
+            .GetType("ViCalc.Properties.Settings").GetProperty("Default").GetValue(null);
+
+        /// <summary>Answers each modal dialog of type T that the code opens (once, or until stopped).</summary>
+        static System.Windows.Forms.Timer Answer<T>(DialogResult result, Action<T> fill = null, bool once = true) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dlg == null) return;
+                if (once) timer.Stop();
+                fill?.Invoke(dlg);
+                dlg.DialogResult = result;
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>A main window as the program starts it, without loading a keyboard file.</summary>
+        static TopLevelForm NewWindow()
+        {
+            Settings["KeyboardFile"] = "";
+            Settings["KeyboardFileWasInitialized"] = true;
+            var form = new TopLevelForm();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        static void Click(Form form, string item) => form.MainMenuStrip.Items.Find(item, true)[0].PerformClick();
+
+        static List<string> Cells(Form form) => ((DataGridView)form.Controls.Find("gridProtocol", true)[0]).Rows
+            .Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>())
+            .Where(c => c.Value != null).Select(c => c.Value.ToString()).ToList();
+
+        [Fact]
+        public void TrialGateEndsTheProgramWhenTheTrialDialogIsCancelled()
+        {
+            Settings["indent"] = "";
+            Settings["monitor"] = "";
+            Settings["offset"] = 0L;
+            bool asked = false;
+            Answer<DemoDlg>(DialogResult.Cancel, d => asked = true);
+            Assert.False(Misc.LicenseOrDemoIsOk());
+            Assert.True(asked);
+        }
+
+        [Fact]
+        public void FirstStartOutsideGermanLoadsTheEnglishKeyboard()
+        {
+            Settings["KeyboardFile"] = "";
+            Settings["KeyboardFileWasInitialized"] = false;
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(TopLevelForm).Assembly.Location));
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
+            using (var form = new TopLevelForm())
+            {
+                var letters = ((Keyboard)form.Controls.Find("keyboard1", true)[0]).GetButtonList()
+                    .ToDictionary(i => i.scanCodeExtendedKey << 8 | i.scanCode, i => i.keyboardLetter);
+                Assert.Equal(new[] { "Y", "Z", "[", ";", "/" }, new[] { 21, 44, 26, 39, 53 }.Select(k => letters[k]));
+                Assert.Equal("english.vcc", Settings["KeyboardFile"]);
+                Assert.True((bool)Settings["KeyboardFileWasInitialized"]);
+            }
+        }
+
+        [Fact]
+        public void NumberFormatDialogChoiceChangesHowResultsAreLogged()
+        {
+            try
+            {
+                using (var form = NewWindow())
+                {
+                    Answer<ProtFormatDlg>(DialogResult.OK, d =>
+                    {
+                        d.generalPrecRadioButton.Checked = true;
+                        d.generalPrecisionComboBox.SelectedIndex = d.generalPrecisionComboBox.Items.IndexOf("3");
+                    });
+                    Click(form, "numberFormatToolStripMenuItem");
+                    CalcDisplay.Default.GetActiveTextBox().Text = "3";
+                    CalcDisplay.Default.PerformOperation(CalcOperation.Reciprocal);
+                    Assert.Contains((1.0 / 3).ToString("G3"), Cells(form));
+
+                    bool precChecked = false;
+                    Answer<ProtFormatDlg>(DialogResult.Cancel, d => precChecked = d.generalPrecRadioButton.Checked);
+                    Click(form, "numberFormatToolStripMenuItem");
+                    Assert.True(precChecked);
+                }
+            }
+            finally
+            {
+                CalcPackage3.Properties.Settings.Default.EnumProtFormat = 0;
+                CalcPackage3.Properties.Settings.Default.GeneralPrecision = 5;
+            }
+        }
+
+        [Fact]
+        public void OptionsDialogStampOptionWritesTheDateRowOnTheNextStart()
+        {
+            Settings["DateTimeStampAtStart"] = false;
+            try
+            {
+                using (var form = NewWindow())
+                {
+                    Answer<OptionsDialogBox>(DialogResult.OK, d => d.DateTimeStampAtStartCheckBox.Checked = true);
+                    Click(form, "toolsOptionsToolStripMenuItem");
+                    Assert.DoesNotContain(DateTime.Now.ToShortDateString(), Cells(form));
+                }
+                using (var next = NewWindow())
+                    Assert.Contains(DateTime.Now.ToShortDateString(), Cells(next));
+            }
+            finally
+            {
+                Settings["DateTimeStampAtStart"] = false;
+            }
+        }
+
+        [Fact]
+        public void CommentDialogAddsACommentRow()
+        {
+            using (var form = NewWindow())
+            {
+                Answer<CommentDialogBox>(DialogResult.OK, d => d.textBox.Text = "net price");
+                Click(form, "tableAddCommentToolStripMenuItem");
+                Assert.Contains("net price", Cells(form));
+            }
+        }
+
+        [Fact]
+        public void SavedProtocolOpensAgainFromTheCommandLine()
+        {
+            Settings["KeyboardFile"] = "";
+            Settings["KeyboardFileWasInitialized"] = true;
+            FieldInfo listField = typeof(ProgComp).GetField("multiSDIDocList", BindingFlags.NonPublic | BindingFlags.Instance);
+            string path = Path.Combine(Path.GetTempPath(), "ViCalcTests.vic");
+            var messages = new List<string>();
+            var watch = Answer<Form>(DialogResult.OK, m => messages.Add(m.Text), once: false);
+            try
+            {
+                var docs = (MultiSDIDocList)listField.GetValue(new ProgComp());
+                using (var form = (Form)docs.OnCreateMainForm(new ReadOnlyCollection<string>(new string[0])))
+                {
+                    CalcDisplay.Default.GetActiveTextBox().Text = "2";
+                    CalcDisplay.Default.PerformOperation(CalcOperation.Addition);
+                    CalcDisplay.Default.GetActiveTextBox().Text = "3";
+                    CalcDisplay.Default.PerformOperation(CalcOperation.Calculate);
+                    docs.Items[0].FileName = path;
+                    docs.Items[0].IsNewFile = false;
+                    Click(form, "fileSaveToolStripMenuItem");
+                    var reopened = (MultiSDIDocList)listField.GetValue(new ProgComp());
+                    using (var again = (Form)reopened.OnCreateMainForm(new ReadOnlyCollection<string>(new[] { path })))
+                    {
+                        Assert.Contains("5", Cells(again));
+                        Assert.Equal(Cells(form), Cells(again));
+                    }
+                }
+                Assert.Empty(messages);
+            }
+            finally
+            {
+                watch.Stop();
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void EditMenuCutsAndPastesTheDisplay()
+        {
+            using (var form = NewWindow())
+            {
+                TextBox box = CalcDisplay.Default.GetActiveTextBox();
+                box.Text = "123";
+                Click(form, "editSelectAllToolStripMenuItem");
+                Click(form, "editCutToolStripMenuItem");
+                Assert.Equal("", box.Text);
+                Click(form, "editPasteToolStripMenuItem");
+                Assert.Equal("123", box.Text);
+            }
+        }
+
+        [Fact]
+        public void HelpMenuShowsAboutBoxAndRefusesAWrongLicenceCode()
+        {
+            Settings["indent"] = "";
+            Settings["monitor"] = "";
+            using (var form = NewWindow())
+            {
+                string about = null;
+                Answer<AboutBox>(DialogResult.OK, d => about = string.Join(" ", d.Controls.Cast<Control>().Select(c => c.Text)));
+                Click(form, "helpAboutToolStripMenuItem");
+                Assert.Contains("ViCalc", about);
+                Assert.Contains("Version 1.0.0.0", about);
+
+                Answer<LicenseInputDlg>(DialogResult.OK, d => { d.userNameTextBox.Text = "Tester"; d.licenseTextBox.Text = "0"; });
+                bool refused = false;
+                var watch = Answer<Form>(DialogResult.OK, m => refused = !(m is LicenseInputDlg), once: false);
+                Click(form, "helpEnterLicenseCodeToolStripMenuItem");
+                watch.Stop();
+                Assert.True(refused);
+                Assert.Equal("", Settings["monitor"]);
+                Assert.False(Misc.IstLizensiert());
+            }
+        }
+    }
+}
