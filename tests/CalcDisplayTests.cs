@@ -1,0 +1,148 @@
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CalcPackage3;
+using CalcPackage3.Properties;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// A CalcDisplay joined to its GridProtocol and Keyboard as the calculator's main form joins
+    /// them; keys are pressed by clicking the on-screen key that carries the operation.
+    /// </summary>
+    public class CalcDisplayTests : IDisposable
+    {
+        readonly Form form = new Form();
+        readonly GridProtocol grid = new GridProtocol();
+        readonly Keyboard keyboard = new Keyboard();
+        readonly CalcDisplay display;
+
+        public CalcDisplayTests()
+        {
+            Settings.Default.Angle = 0;
+            Settings.Default.CalcBase = 10;
+            Settings.Default.NonDecimalLength = 0;
+            Settings.Default.EnumProtFormat = 0;
+            Settings.Default.sActiveNumber = "0";
+            display = new CalcDisplay();
+            ((ISupportInitialize)display).BeginInit();
+            display.Keyboard = keyboard;
+            display.MemoryValue = new DoubleValue(0);
+            display.Protocol = grid;
+            form.Controls.Add(grid);
+            form.Controls.Add(display);
+            form.Controls.Add(keyboard);
+            ((ISupportInitialize)display).EndInit();
+        }
+
+        public void Dispose()
+        {
+            if (display.statisticForm != null)
+                display.statisticForm.Close();
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// Clicks the key whose main part carries the operation, else the shift part of one.
+        /// </summary>
+        void Press(params CalcOperation[] operations)
+        {
+            foreach (CalcOperation op in operations)
+            {
+                CalcButton[] keys = keyboard.Controls.OfType<CalcButton>().ToArray();
+                CalcButton key = keys.FirstOrDefault(k => k.CalcOperation == op);
+                if (key != null)
+                    ((IButtonControl)key.Controls[0]).PerformClick();
+                else
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(keys.First(k => k.ShiftCalcOperation == op).Controls[1], new object[] { EventArgs.Empty });
+            }
+        }
+
+        string Shown => display.GetActiveTextBox().Text;
+
+        string[] Rows => grid.Rows.Cast<DataGridViewRow>()
+            .Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Where(c => c.Value != null).Select(c => c.Value.ToString())))
+            .Where(s => s != "").ToArray();
+
+        [Fact]
+        public void KeysComputeByPrecedenceAndLogEachStep()
+        {
+            Press(CalcOperation.AllClear, CalcOperation.Number2, CalcOperation.Addition, CalcOperation.Number3,
+                CalcOperation.Multiplication, CalcOperation.Number4, CalcOperation.Calculate);
+            Assert.Equal("14", Shown);
+            Assert.Equal(new[] { "3 × 4 = 12", "2 + 12 = 14" }, Rows);
+        }
+
+        [Fact]
+        public void SineOf30DegreesIsOneHalf()
+        {
+            Press(CalcOperation.AllClear, CalcOperation.Deg, CalcOperation.Number3, CalcOperation.Number0, CalcOperation.Sin);
+            Assert.Equal(0.5, double.Parse(Shown), 12);
+            Assert.StartsWith("sin 30 Deg = ", Rows.Last());
+        }
+
+        [Fact]
+        public void NotOfFFInHexByteIsZero()
+        {
+            Press(CalcOperation.BaseHex, CalcOperation.NonDecimalLengthByte, CalcOperation.AllClear,
+                CalcOperation.NumberF, CalcOperation.NumberF, CalcOperation.Not);
+            Assert.Equal("0", Shown);
+            Assert.Equal("Not 0xFF = 0x0", Rows.Last());
+        }
+
+        [Fact]
+        public void MemoryStoreThenRecall()
+        {
+            string reported = null;
+            display.MemoryValueChangedEvent += (s, e) => reported = e.V.ToString();
+            Press(CalcOperation.AllClear, CalcOperation.Number7, CalcOperation.MemoryStore,
+                CalcOperation.AllClear, CalcOperation.Number1, CalcOperation.MemoryRecall);
+            Assert.Equal("7", Shown);
+            Assert.Equal("7", reported);
+            Assert.Equal("M 7", Rows.Last());
+        }
+
+        [Fact]
+        public void NumberFormatDialogChoiceChangesHowNumbersAreLogged()
+        {
+            using (var dlg = new ProtFormatDlg())
+            {
+                Assert.Contains(Settings.Default.GeneralPrecision.ToString(), dlg.generalPrecisionComboBox.Items.Cast<string>());
+                Assert.Contains(Settings.Default.FixedPointPrecision.ToString(), dlg.fixedPointPrecisionComboBox.Items.Cast<string>());
+                dlg.fixedPointRadioButton.Checked = true;
+                dlg.fixedPointPrecisionComboBox.SelectedIndex = dlg.fixedPointPrecisionComboBox.Items.IndexOf("2");
+                Settings.Default.EnumProtFormat = (int)EnumProtFormat.FixedPoint;
+                Settings.Default.FixedPointPrecision = Convert.ToInt32(dlg.fixedPointPrecisionComboBox.Text);
+            }
+            Press(CalcOperation.AllClear, CalcOperation.Number2, CalcOperation.Division, CalcOperation.Number3, CalcOperation.Calculate);
+            display.AddCurrentNumberToProtocolWithComment("two thirds");
+            Assert.Equal(new[] { $"{2.0:F2} ÷ {3.0:F2} = {2.0 / 3:F2}", $"{2.0 / 3:F2} two thirds" }, Rows);
+        }
+
+        [Fact]
+        public void StatisticsOfTwoNumbers()
+        {
+            Press(CalcOperation.AllClear, CalcOperation.Number2, CalcOperation.AddNumberToStatistic,
+                CalcOperation.AllClear, CalcOperation.Number4, CalcOperation.AddNumberToStatistic);
+            ToolStripItemCollection status = display.statisticForm.Controls.OfType<StatusStrip>().Single().Items;
+            Assert.Equal("2", status["countToolStripStatusLabel"].Text);
+            Assert.Equal(Math.Sqrt(2).ToString(), status["sigmaNMinus1toolStripStatusLabel"].Text);
+            Assert.Equal("1", status["sigmaNToolStripStatusLabel"].Text);
+            Press(CalcOperation.ArithmeticMean);
+            Assert.Equal("3", Shown);
+            Press(CalcOperation.StatisticSum);
+            Assert.Equal("6", Shown);
+            Press(CalcOperation.StatisticSigmaNMinus1);
+            Assert.Equal(Math.Sqrt(2).ToString(), Shown);
+            Press(CalcOperation.StatisticSigmaN);
+            Assert.Equal("1", Shown);
+            Assert.Equal(new[] { "Dat 2", "Dat 4", "n 2 mean 3", "Σx 6 Σx² 20", "σn-1 " + Math.Sqrt(2), "σn 1" }, Rows);
+        }
+    }
+}
