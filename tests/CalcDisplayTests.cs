@@ -28,6 +28,8 @@ namespace Tests
             Settings.Default.CalcBase = 10;
             Settings.Default.NonDecimalLength = 0;
             Settings.Default.EnumProtFormat = 0;
+            Settings.Default.GeneralPrecision = 5;
+            Settings.Default.FixedPointPrecision = 4;
             Settings.Default.sActiveNumber = "0";
             display = new CalcDisplay();
             ((ISupportInitialize)display).BeginInit();
@@ -62,6 +64,28 @@ namespace Tests
                     typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
                         .Invoke(keys.First(k => k.ShiftCalcOperation == op).Controls[1], new object[] { EventArgs.Empty });
             }
+        }
+
+        /// <summary>
+        /// Runs the action and closes the message box it shows, returning the box's text.
+        /// </summary>
+        static string MessageShownBy(Action action)
+        {
+            string text = null;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    {
+                        text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return text;
         }
 
         string Shown => display.GetActiveTextBox().Text;
@@ -143,6 +167,23 @@ namespace Tests
             Press(CalcOperation.StatisticSigmaN);
             Assert.Equal("1", Shown);
             Assert.Equal(new[] { "Dat 2", "Dat 4", "n 2 mean 3", "Σx 6 Σx² 20", "σn-1 " + Math.Sqrt(2), "σn 1" }, Rows);
+        }
+    
+        [Fact]
+        public void FactorialOfAFractionGivesItsMessageAndNoResult()
+        {
+            Press(CalcOperation.AllClear, CalcOperation.Number2, CalcOperation.DecimalSeparator, CalcOperation.Number5);
+            Assert.Equal("Please enter a whole number from 0 to 170.", MessageShownBy(() => Press(CalcOperation.Factorial)));
+            Assert.Equal(2.5, double.Parse(Shown));
+            Assert.Empty(Rows);
+        }
+
+        [Fact]
+        public void CombinationOfMoreItemsThanThereAreIsRefused()
+        {
+            Press(CalcOperation.AllClear, CalcOperation.Number3, CalcOperation.Combination, CalcOperation.Number5);
+            Assert.Equal(Resources.CombinationRestriction, MessageShownBy(() => Press(CalcOperation.Calculate)));
+            Assert.Empty(Rows);
         }
     }
 }
