@@ -59,7 +59,7 @@ namespace ViCalc {
 				editCutToolStripMenuItem.Enabled = editCutToolStripButton.Enabled;
 				editCopytoolStripButton.Enabled = editCutToolStripButton.Enabled;
 				editCopyToolStripMenuItem.Enabled = editCutToolStripButton.Enabled;
-				editPasteToolStripButton.Enabled = iData.GetDataPresent(DataFormats.Text);
+				editPasteToolStripButton.Enabled = Clipboard.ContainsText();
 				editPasteToolStripMenuItem.Enabled = editPasteToolStripButton.Enabled;
 			}
 			else if (gridProtocol.Focused) {
