@@ -66,28 +66,6 @@ namespace Tests
             }
         }
 
-        /// <summary>
-        /// Runs the action and closes the message box it shows, returning the box's text.
-        /// </summary>
-        static string MessageShownBy(Action action)
-        {
-            string text = null;
-            using (var timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
-                    {
-                        text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
-                        box.Close();
-                    }
-                };
-                timer.Start();
-                action();
-            }
-            return text;
-        }
-
         string Shown => display.GetActiveTextBox().Text;
 
         string[] Rows => grid.Rows.Cast<DataGridViewRow>()
@@ -101,6 +79,15 @@ namespace Tests
                 CalcOperation.Multiplication, CalcOperation.Number4, CalcOperation.Calculate);
             Assert.Equal("14", Shown);
             Assert.Equal(new[] { "3 × 4 = 12", "2 + 12 = 14" }, Rows);
+        }
+
+        [Fact]
+        public void PowerBindsTighterThanTheMultiplicationAfterIt()
+        {
+            Press(CalcOperation.AllClear, CalcOperation.Number1, CalcOperation.Addition, CalcOperation.Number2,
+                CalcOperation.Pow, CalcOperation.Number3, CalcOperation.Multiplication, CalcOperation.Number2,
+                CalcOperation.Calculate);
+            Assert.Equal("17", Shown);
         }
 
         [Fact]
@@ -173,7 +160,7 @@ namespace Tests
         public void FactorialOfAFractionGivesItsMessageAndNoResult()
         {
             Press(CalcOperation.AllClear, CalcOperation.Number2, CalcOperation.DecimalSeparator, CalcOperation.Number5);
-            Assert.Equal("Please enter a whole number from 0 to 170.", MessageShownBy(() => Press(CalcOperation.Factorial)));
+            Assert.Equal("Please enter a whole number from 0 to 170.", Assert.Single(ModalDialogs.MessageBoxTexts(() => Press(CalcOperation.Factorial))));
             Assert.Equal(2.5, double.Parse(Shown));
             Assert.Empty(Rows);
         }
@@ -182,8 +169,24 @@ namespace Tests
         public void CombinationOfMoreItemsThanThereAreIsRefused()
         {
             Press(CalcOperation.AllClear, CalcOperation.Number3, CalcOperation.Combination, CalcOperation.Number5);
-            Assert.Equal(Resources.CombinationRestriction, MessageShownBy(() => Press(CalcOperation.Calculate)));
+            Assert.Equal(Resources.CombinationRestriction, Assert.Single(ModalDialogs.MessageBoxTexts(() => Press(CalcOperation.Calculate))));
             Assert.Empty(Rows);
+        }
+    
+        [Fact]
+        public void KeyLetterDiagonalEndsBelowTheCaption()
+        {
+            Control sub = new CalcButton().Controls[0];
+            sub.Text = "sin";
+            using (var bitmap = new System.Drawing.Bitmap(sub.Width, sub.Height))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(bitmap))
+                    typeof(Control).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(sub, new object[] { new PaintEventArgs(g, sub.ClientRectangle) });
+                int end = sub.Height - (int)(0.5556 * sub.Height);
+                Assert.Equal(System.Drawing.SystemColors.ControlDark.ToArgb(), bitmap.GetPixel(sub.Width - 3, end).ToArgb());
+                Assert.NotEqual(System.Drawing.SystemColors.ControlDark.ToArgb(), bitmap.GetPixel(sub.Width - 3, sub.Height - (int)(0.5556 * sub.Width)).ToArgb());
+            }
         }
     }
 }
