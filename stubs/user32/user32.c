@@ -17,7 +17,8 @@ typedef struct { uint32_t type; KEYBDINPUT ki; } INPUT;
 static MonoObject *invoke(const char *klass, const char *method, int argc, void **args)
 {
     MonoAssemblyName *name = mono_assembly_name_new("System.Windows.Forms");
-    MonoImage *image = mono_assembly_get_image(mono_assembly_loaded(name));
+    MonoAssembly *swf = mono_assembly_loaded(name);
+    MonoImage *image = mono_assembly_get_image(swf ? swf : mono_assembly_load_with_partial_name("System.Windows.Forms", NULL));
     MonoMethod *m = mono_class_get_method_from_name(
         mono_class_from_name(image, "System.Windows.Forms", klass), method, argc);
     MonoObject *exc = NULL;
