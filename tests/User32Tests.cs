@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using CalcPackage3;
+using CalcPackage3.Properties;
 using LorbeNor;
 using Xunit;
 
@@ -20,12 +21,15 @@ namespace Tests
         {
             using (Form form = new Form())
             {
+                Settings.Default.CalcBase = 10;
                 CalcDisplay display = new CalcDisplay();
                 display.BeginInit();
-                display.EndInit();
                 display.Keyboard = new Keyboard();
                 display.Protocol = new GridProtocol();
+                form.Controls.Add((Control)display.Protocol);
                 form.Controls.Add(display);
+                form.Controls.Add(display.Keyboard);
+                display.EndInit();
                 form.Show();
                 display.PerformOperation(CalcOperation.AllClear);
 
