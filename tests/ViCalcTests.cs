@@ -20,38 +20,48 @@ namespace Tests
         static ApplicationSettingsBase Settings => (ApplicationSettingsBase)typeof(TopLevelForm).Assembly
             .GetType("ViCalc.Properties.Settings").GetProperty("Default").GetValue(null);
 
-        /// <summary>Answers each modal dialog of type T that the code opens (once, or until stopped).</summary>
-        static System.Windows.Forms.Timer Answer<T>(DialogResult result, Action<T> fill = null, bool once = true) where T : Form
+        /// <summary>Answers the next modal dialog of type T that the code opens, after fill has run on it.</summary>
+        static void Answer<T>(DialogResult result, Action<T> fill = null) where T : Form
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
                 if (dlg == null) return;
-                if (once) timer.Stop();
+                timer.Dispose();
                 fill?.Invoke(dlg);
                 dlg.DialogResult = result;
             };
             timer.Start();
-            return timer;
         }
 
-        /// <summary>A main window as the program starts it, without loading a keyboard file.</summary>
-        static TopLevelForm NewWindow()
+        /// <summary>Designed window bounds (a small saved window leaves the grid no height) and no keyboard file.</summary>
+        static void PlainStart()
         {
             Settings["KeyboardFile"] = "";
             Settings["KeyboardFileWasInitialized"] = true;
+            Settings["DateTimeStampAtStart"] = false;
+            ((ApplicationSettingsBase)typeof(FormPersistencyControlLibrary.FormPersistencyComponent).Assembly
+                .GetType("FormPersistencyControlLibrary.Properties.Settings").GetProperty("Default").GetValue(null))["MainFormPositionWasSaved"] = false;
+        }
+
+        static TopLevelForm NewWindow()
+        {
+            PlainStart();
             var form = new TopLevelForm();
             form.Show();
             Application.DoEvents();
             return form;
         }
 
-        static void Click(Form form, string item) => form.MainMenuStrip.Items.Find(item, true)[0].PerformClick();
+        static void Click(Form form, string item) => Items(form.MainMenuStrip.Items).First(i => i.Name == item).PerformClick();
+
+        static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>()
+            .SelectMany(i => new[] { i }.Concat(i is ToolStripMenuItem m ? Items(m.DropDownItems) : new ToolStripItem[0]));
 
         static List<string> Cells(Form form) => ((DataGridView)form.Controls.Find("gridProtocol", true)[0]).Rows
             .Cast<DataGridViewRow>().SelectMany(r => r.Cells.Cast<DataGridViewCell>())
-            .Where(c => c.Value != null).Select(c => c.Value.ToString()).ToList();
+            .Select(c => c.Value?.ToString()).Where(t => !string.IsNullOrEmpty(t)).ToList();
 
         [Fact]
         public void TrialGateEndsTheProgramWhenTheTrialDialogIsCancelled()
@@ -72,7 +82,9 @@ namespace Tests
             Settings["KeyboardFileWasInitialized"] = false;
             Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(TopLevelForm).Assembly.Location));
             Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-US");
-            using (var form = new TopLevelForm())
+            TopLevelForm form = null;
+            Assert.Empty(ModalDialogs.MessageBoxTexts(() => form = new TopLevelForm()));
+            using (form)
             {
                 var letters = ((Keyboard)form.Controls.Find("keyboard1", true)[0]).GetButtonList()
                     .ToDictionary(i => i.scanCodeExtendedKey << 8 | i.scanCode, i => i.keyboardLetter);
@@ -115,21 +127,17 @@ namespace Tests
         [Fact]
         public void OptionsDialogStampOptionWritesTheDateRowOnTheNextStart()
         {
-            Settings["DateTimeStampAtStart"] = false;
-            try
+            using (var form = NewWindow())
             {
-                using (var form = NewWindow())
-                {
-                    Answer<OptionsDialogBox>(DialogResult.OK, d => d.DateTimeStampAtStartCheckBox.Checked = true);
-                    Click(form, "toolsOptionsToolStripMenuItem");
-                    Assert.DoesNotContain(DateTime.Now.ToShortDateString(), Cells(form));
-                }
-                using (var next = NewWindow())
-                    Assert.Contains(DateTime.Now.ToShortDateString(), Cells(next));
+                Answer<OptionsDialogBox>(DialogResult.OK, d => d.DateTimeStampAtStartCheckBox.Checked = true);
+                Click(form, "toolsOptionsToolStripMenuItem");
+                Assert.DoesNotContain(DateTime.Now.ToShortDateString(), Cells(form));
             }
-            finally
+            using (var next = new TopLevelForm())
             {
-                Settings["DateTimeStampAtStart"] = false;
+                next.Show();
+                Application.DoEvents();
+                Assert.Contains(DateTime.Now.ToShortDateString(), Cells(next));
             }
         }
 
@@ -147,36 +155,35 @@ namespace Tests
         [Fact]
         public void SavedProtocolOpensAgainFromTheCommandLine()
         {
-            Settings["KeyboardFile"] = "";
-            Settings["KeyboardFileWasInitialized"] = true;
+            PlainStart();
             FieldInfo listField = typeof(ProgComp).GetField("multiSDIDocList", BindingFlags.NonPublic | BindingFlags.Instance);
             string path = Path.Combine(Path.GetTempPath(), "ViCalcTests.vic");
-            var messages = new List<string>();
-            var watch = Answer<Form>(DialogResult.OK, m => messages.Add(m.Text), once: false);
             try
             {
-                var docs = (MultiSDIDocList)listField.GetValue(new ProgComp());
-                using (var form = (Form)docs.OnCreateMainForm(new ReadOnlyCollection<string>(new string[0])))
+                List<string> messages = ModalDialogs.MessageBoxTexts(() =>
                 {
-                    CalcDisplay.Default.GetActiveTextBox().Text = "2";
-                    CalcDisplay.Default.PerformOperation(CalcOperation.Addition);
-                    CalcDisplay.Default.GetActiveTextBox().Text = "3";
-                    CalcDisplay.Default.PerformOperation(CalcOperation.Calculate);
-                    docs.Items[0].FileName = path;
-                    docs.Items[0].IsNewFile = false;
-                    Click(form, "fileSaveToolStripMenuItem");
-                    var reopened = (MultiSDIDocList)listField.GetValue(new ProgComp());
-                    using (var again = (Form)reopened.OnCreateMainForm(new ReadOnlyCollection<string>(new[] { path })))
+                    var docs = (MultiSDIDocList)listField.GetValue(new ProgComp());
+                    using (var form = (Form)docs.OnCreateMainForm(new ReadOnlyCollection<string>(new string[0])))
                     {
-                        Assert.Contains("5", Cells(again));
-                        Assert.Equal(Cells(form), Cells(again));
+                        CalcDisplay.Default.GetActiveTextBox().Text = "2";
+                        CalcDisplay.Default.PerformOperation(CalcOperation.Addition);
+                        CalcDisplay.Default.GetActiveTextBox().Text = "3";
+                        CalcDisplay.Default.PerformOperation(CalcOperation.Calculate);
+                        docs.Items[0].FileName = path;
+                        docs.Items[0].IsNewFile = false;
+                        Click(form, "fileSaveToolStripMenuItem");
+                        var reopened = (MultiSDIDocList)listField.GetValue(new ProgComp());
+                        using (var again = (Form)reopened.OnCreateMainForm(new ReadOnlyCollection<string>(new[] { path })))
+                        {
+                            Assert.Contains("5", Cells(again));
+                            Assert.Equal(Cells(form), Cells(again));
+                        }
                     }
-                }
+                });
                 Assert.Empty(messages);
             }
             finally
             {
-                watch.Stop();
                 File.Delete(path);
             }
         }
@@ -210,11 +217,8 @@ namespace Tests
                 Assert.Contains("Version 1.0.0.0", about);
 
                 Answer<LicenseInputDlg>(DialogResult.OK, d => { d.userNameTextBox.Text = "Tester"; d.licenseTextBox.Text = "0"; });
-                bool refused = false;
-                var watch = Answer<Form>(DialogResult.OK, m => refused = !(m is LicenseInputDlg), once: false);
-                Click(form, "helpEnterLicenseCodeToolStripMenuItem");
-                watch.Stop();
-                Assert.True(refused);
+                Assert.Equal(new[] { "The licence code is wrong." },
+                    ModalDialogs.MessageBoxTexts(() => Click(form, "helpEnterLicenseCodeToolStripMenuItem")));
                 Assert.Equal("", Settings["monitor"]);
                 Assert.False(Misc.IstLizensiert());
             }
