@@ -46,7 +46,7 @@ namespace ldr
 					st = t.Assembly.GetManifestResourceStream(t.FullName + ".resources");
 				if (st == null)
 					return;
-				rs = new ResourceSet(st);
+				rs = new ResourceSet(new System.Resources.Extensions.DeserializingResourceReader(st));
 				e = rs.GetEnumerator();
 				ht = new Hashtable();
 				while (e.MoveNext())

@@ -36,7 +36,7 @@ namespace ResourceLoading
                                 // resumes target's layout.
                                 if (stream == null)
                                         return;
-                                System.Resources.ResourceSet resourceSet = new System.Resources.ResourceSet(stream);
+                                System.Resources.ResourceSet resourceSet = new System.Resources.ResourceSet(new System.Resources.Extensions.DeserializingResourceReader(stream));
                                 System.Collections.IDictionaryEnumerator enumerator = resourceSet.GetEnumerator();
                                 // Keys are copied into a table so that later steps can check an
                                 // entry exists before asking the resource manager for it.
