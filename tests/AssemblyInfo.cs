@@ -1,2 +1,0 @@
-// Windows Forms and libgdiplus under Mono are not thread-safe: run the tests one at a time.
-[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
