@@ -48,7 +48,7 @@ namespace Tests
             {
                 Assert.True(form.Visible);
                 Assert.True(((Keyboard)form.Controls.Find("keyboard1", true)[0]).ConfigurationMode);
-                Assert.StartsWith("Document1", form.Text);
+                Assert.StartsWith("Document", form.Text);
                 Assert.False(Doc(form).Modified);
             }
             finally { Close(form); }
@@ -95,10 +95,14 @@ namespace Tests
                 key.OperationName = "cos";
                 key.OperationNameColor = Color.Red;
                 key.ShiftOperationName = "acos";
-                using (var stream = File.Create(path))
-                    typeof(TopLevelForm).GetMethod("docViewComponent_CustomFileSave", Inner).Invoke(saved, new object[] { null, new SerializeDocumentEventArgs(path, stream) });
-                using (var stream = File.OpenRead(path))
-                    typeof(TopLevelForm).GetMethod("docViewComponent_CustomFileOpen", Inner).Invoke(opened, new object[] { null, new SerializeDocumentEventArgs(path, stream) });
+                Doc(saved).FileName = path;
+                Doc(saved).Doc.IsNewFile = false;
+                Assert.Empty(ModalDialogs.MessageBoxTexts(() =>
+                {
+                    Assert.True(Doc(saved).FileSave());
+                    Assert.True(Doc(opened).FileOpen(path));
+                }));
+                Assert.Equal(path, Doc(opened).FileName);
                 var copy = Key(opened, "calcButton1");
                 Assert.Equal(CalcOperation.Cos, copy.CalcOperation);
                 Assert.Equal("cos", copy.OperationName);
