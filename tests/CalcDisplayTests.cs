@@ -188,5 +188,14 @@ namespace Tests
                 Assert.NotEqual(System.Drawing.SystemColors.ControlDark.ToArgb(), bitmap.GetPixel(sub.Width - 3, sub.Height - (int)(0.5556 * sub.Width)).ToArgb());
             }
         }
+    
+        [Fact]
+        public void ProtocolColoursSurviveASave()
+        {
+            Settings.Default.Save();
+            Settings saved = new Settings();
+            Assert.NotEqual(System.Drawing.Color.Empty, saved.ProtocolNumberColor);
+            Assert.NotEqual(System.Drawing.Color.Empty, saved.TableCommentColor);
+        }
     }
 }

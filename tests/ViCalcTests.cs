@@ -223,5 +223,30 @@ namespace Tests
                 Assert.False(Misc.IstLizensiert());
             }
         }
+    
+        [Fact]
+        public void ProtocolPrintsOnOnePageOrMore()
+        {
+            PlainStart();
+            var docs = (MultiSDIDocList)typeof(ProgComp).GetField("multiSDIDocList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(new ProgComp());
+            using (var form = docs.OnCreateMainForm(new ReadOnlyCollection<string>(new string[0])))
+            {
+                var printDocument = (System.Drawing.Printing.PrintDocument)typeof(TopLevelForm)
+                    .GetField("printDocument", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Func<int> pages = () =>
+                {
+                    var preview = new System.Drawing.Printing.PreviewPrintController();
+                    printDocument.PrintController = preview;
+                    Assert.Empty(ModalDialogs.MessageBoxTexts(() => printDocument.Print()));
+                    return preview.GetPreviewPageInfo().Length;
+                };
+                for (int i = 0; i < 3; i++)
+                    CalcDisplay.Default.PerformOperation(CalcOperation.ProtocolSeparator);
+                Assert.Equal(1, pages());
+                for (int i = 0; i < 100; i++)
+                    CalcDisplay.Default.PerformOperation(CalcOperation.ProtocolSeparator);
+                Assert.True(pages() > 1);
+            }
+        }
     }
 }

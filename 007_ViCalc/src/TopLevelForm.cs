@@ -537,7 +537,7 @@ namespace ViCalc {
 						iTmpWidth = (int)(Math.Floor((double)((double)GridCol.Width / (double)iTotalWidth * iTotalWidth *
 													((double)e.MarginBounds.Width / (double)iTotalWidth))));
 
-						iHeaderHeight = (int)(e.Graphics.MeasureString(GridCol.HeaderText, GridCol.InheritedStyle.Font, iTmpWidth).Height)
+						iHeaderHeight = (int)(e.Graphics.MeasureString(GridCol.HeaderText, GridCol.HeaderCell.InheritedStyle.Font, iTmpWidth).Height)
 																									+ 11;
 
 						// Save width and height of headres
