@@ -203,6 +203,10 @@ namespace Tests
             }
         }
 
+        /// <summary>The code made with 0x10BB, a number the licence check does not use.</summary>
+        static string WrongNumberCode(string userName) => (string)typeof(Misc)
+            .GetMethod("GetSerialNumber", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { userName, 0x10BB });
+
         [Fact]
         public void HelpMenuShowsAboutBoxAndRefusesAWrongLicenceCode()
         {
@@ -216,7 +220,7 @@ namespace Tests
                 Assert.Contains("ViCalc", about);
                 Assert.Contains("Version 1.0.0.0", about);
 
-                Answer<LicenseInputDlg>(DialogResult.OK, d => { d.userNameTextBox.Text = "Tester"; d.licenseTextBox.Text = "0"; });
+                Answer<LicenseInputDlg>(DialogResult.OK, d => { d.userNameTextBox.Text = "Tester"; d.licenseTextBox.Text = WrongNumberCode("Tester"); });
                 Assert.Equal(new[] { "The licence code is wrong." },
                     ModalDialogs.MessageBoxTexts(() => Click(form, "helpEnterLicenseCodeToolStripMenuItem")));
                 Assert.Equal("", Settings["monitor"]);
