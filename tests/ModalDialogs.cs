@@ -39,5 +39,21 @@ namespace Tests
             }
             return texts;
         }
+
+        /// <summary>Answers the next modal dialog of type T that the code opens, after fill has run on it.</summary>
+        public static void Answer<T>(DialogResult result, Action<T> fill = null) where T : Form
+        {
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (dlg == null) return;
+                timer.Dispose();
+                if (fill != null) fill(dlg);
+                dlg.DialogResult = result;
+            };
+            timer.Start();
+        }
     }
 }

@@ -59,27 +59,20 @@ namespace Tests
         {
             var form = Start();
             var key = Key(form, "calcButton1");
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
+            ModalDialogs.Answer<CalcOperationDlg>(DialogResult.OK, dlg =>
             {
-                var dlg = Application.OpenForms.OfType<CalcOperationDlg>().FirstOrDefault();
-                if (dlg == null)
-                    return;
-                timer.Stop();
                 dlg.Controls.Find("nameTextBox", true)[0].Text = "sin";
                 ((ComboBox)dlg.Controls.Find("operationComboBox", true)[0]).SelectedItem = CalcOperation.Sin;
-                dlg.DialogResult = DialogResult.OK;
-            };
+            });
             try
             {
-                timer.Start();
                 ((IButtonControl)key.Controls.Find("SubButton", false)[0]).PerformClick();
                 Assert.Equal(CalcOperation.Sin, key.CalcOperation);
                 Assert.Equal("sin", key.OperationName);
                 Assert.True(Doc(form).Modified);
                 Assert.Contains("*", form.Text);
             }
-            finally { timer.Dispose(); Close(form); }
+            finally { Close(form); }
         }
 
         [Fact]

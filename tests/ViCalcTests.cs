@@ -20,21 +20,6 @@ namespace Tests
         static ApplicationSettingsBase Settings => (ApplicationSettingsBase)typeof(TopLevelForm).Assembly
             .GetType("ViCalc.Properties.Settings").GetProperty("Default").GetValue(null);
 
-        /// <summary>Answers the next modal dialog of type T that the code opens, after fill has run on it.</summary>
-        static void Answer<T>(DialogResult result, Action<T> fill = null) where T : Form
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
-                if (dlg == null) return;
-                timer.Dispose();
-                fill?.Invoke(dlg);
-                dlg.DialogResult = result;
-            };
-            timer.Start();
-        }
-
         /// <summary>Designed window bounds (a small saved window leaves the grid no height) and no keyboard file.</summary>
         static void PlainStart()
         {
@@ -70,7 +55,7 @@ namespace Tests
             Settings["monitor"] = "";
             Settings["offset"] = 0L;
             bool asked = false;
-            Answer<DemoDlg>(DialogResult.Cancel, d => asked = true);
+            ModalDialogs.Answer<DemoDlg>(DialogResult.Cancel, d => asked = true);
             Assert.False(Misc.LicenseOrDemoIsOk());
             Assert.True(asked);
         }
@@ -101,7 +86,7 @@ namespace Tests
             {
                 using (var form = NewWindow())
                 {
-                    Answer<ProtFormatDlg>(DialogResult.OK, d =>
+                    ModalDialogs.Answer<ProtFormatDlg>(DialogResult.OK, d =>
                     {
                         d.generalPrecRadioButton.Checked = true;
                         d.generalPrecisionComboBox.SelectedIndex = d.generalPrecisionComboBox.Items.IndexOf("3");
@@ -112,7 +97,7 @@ namespace Tests
                     Assert.Contains((1.0 / 3).ToString("G3"), Cells(form));
 
                     bool precChecked = false;
-                    Answer<ProtFormatDlg>(DialogResult.Cancel, d => precChecked = d.generalPrecRadioButton.Checked);
+                    ModalDialogs.Answer<ProtFormatDlg>(DialogResult.Cancel, d => precChecked = d.generalPrecRadioButton.Checked);
                     Click(form, "numberFormatToolStripMenuItem");
                     Assert.True(precChecked);
                 }
@@ -129,7 +114,7 @@ namespace Tests
         {
             using (var form = NewWindow())
             {
-                Answer<OptionsDialogBox>(DialogResult.OK, d => d.DateTimeStampAtStartCheckBox.Checked = true);
+                ModalDialogs.Answer<OptionsDialogBox>(DialogResult.OK, d => d.DateTimeStampAtStartCheckBox.Checked = true);
                 Click(form, "toolsOptionsToolStripMenuItem");
                 Assert.DoesNotContain(DateTime.Now.ToShortDateString(), Cells(form));
             }
@@ -146,7 +131,7 @@ namespace Tests
         {
             using (var form = NewWindow())
             {
-                Answer<CommentDialogBox>(DialogResult.OK, d => d.textBox.Text = "net price");
+                ModalDialogs.Answer<CommentDialogBox>(DialogResult.OK, d => d.textBox.Text = "net price");
                 Click(form, "tableAddCommentToolStripMenuItem");
                 Assert.Contains("net price", Cells(form));
             }
@@ -215,12 +200,12 @@ namespace Tests
             using (var form = NewWindow())
             {
                 string about = null;
-                Answer<AboutBox>(DialogResult.OK, d => about = string.Join(" ", d.Controls.Cast<Control>().Select(c => c.Text)));
+                ModalDialogs.Answer<AboutBox>(DialogResult.OK, d => about = string.Join(" ", d.Controls.Cast<Control>().Select(c => c.Text)));
                 Click(form, "helpAboutToolStripMenuItem");
                 Assert.Contains("ViCalc", about);
                 Assert.Contains("Version 1.0.0.0", about);
 
-                Answer<LicenseInputDlg>(DialogResult.OK, d => { d.userNameTextBox.Text = "Tester"; d.licenseTextBox.Text = WrongNumberCode("Tester"); });
+                ModalDialogs.Answer<LicenseInputDlg>(DialogResult.OK, d => { d.userNameTextBox.Text = "Tester"; d.licenseTextBox.Text = WrongNumberCode("Tester"); });
                 Assert.Equal(new[] { "The licence code is wrong." },
                     ModalDialogs.MessageBoxTexts(() => Click(form, "helpEnterLicenseCodeToolStripMenuItem")));
                 Assert.Equal("", Settings["monitor"]);
