@@ -9,10 +9,13 @@ namespace Tests
 {
     public class User32Tests
     {
-        /// <summary>A key press as Windows sends it: the scan code in lParam bits 16-23.</summary>
-        private static void Press(TextBox box, int scanCode)
+        /// <summary>
+        /// A key press as Mono sends it on Xvfb: the X keycode in lParam bits 16-23, bit 30 set,
+        /// and bit 24 where Mono sets it (measured).
+        /// </summary>
+        private static void Press(TextBox box, int lParam)
         {
-            Message msg = Message.Create(box.Handle, BraretiaAPI.WM_KEYDOWN, IntPtr.Zero, new IntPtr(scanCode << 16 | 1));
+            Message msg = Message.Create(box.Handle, BraretiaAPI.WM_KEYDOWN, IntPtr.Zero, new IntPtr(lParam));
             box.PreProcessMessage(ref msg);
         }
 
@@ -33,12 +36,15 @@ namespace Tests
                 form.Show();
                 display.PerformOperation(CalcOperation.AllClear);
 
-                Press(display.GetActiveTextBox(), 2);  // 1
-                Press(display.GetActiveTextBox(), 3);  // 2
+                Press(display.GetActiveTextBox(), 0x400A0001); // 1
+                Press(display.GetActiveTextBox(), 0x400B0001); // 2
                 Assert.Equal("12", display.GetActiveTextBox().Text);
-                Press(display.GetActiveTextBox(), 78); // keypad +: a new number follows
-                Press(display.GetActiveTextBox(), 4);  // 3
-                Press(display.GetActiveTextBox(), 5);  // 4
+                Press(display.GetActiveTextBox(), 0x40560001); // keypad +: a new number follows
+                Press(display.GetActiveTextBox(), 0x400C0001); // 3
+                Press(display.GetActiveTextBox(), 0x41680001); // keypad Enter
+                Assert.Equal("15", display.GetActiveTextBox().Text);
+                Press(display.GetActiveTextBox(), 0x400C0001); // 3
+                Press(display.GetActiveTextBox(), 0x400D0001); // 4
                 Assert.Equal("34", display.GetActiveTextBox().Text);
 
                 display.PerformOperation(CalcOperation.Backspace);

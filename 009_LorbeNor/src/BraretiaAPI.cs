@@ -53,14 +53,38 @@ namespace LorbeNor
         [DllImport("user32.dll")]
         public static extern bool PostMessage(IntPtr hWnd, uint Msg, int wParam, IntPtr lParam);
 
+        private static readonly bool runningOnMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// The Windows scan codes of the X keycodes 104-119, which are all extended keys (keypad
+        /// Enter, right Ctrl, keypad /, Print, right Alt, -, Home, Up, Page Up, Left, Right, End,
+        /// Down, Page Down, Insert, Delete).
+        /// </summary>
+        private static readonly byte[] extendedScancodesOfXKeycodes =
+            { 28, 29, 53, 55, 56, 0, 71, 72, 73, 75, 77, 79, 80, 81, 82, 83 };
+
         /// <summary>
         /// The scan code is in bits 16-23 of a key message's lParam; bit 24 tells an extended key.
+        /// Under Mono bits 16-23 hold the X server's keycode instead and bit 24 tells nothing, so
+        /// the keycode is translated into the Windows scan code and extended flag: keycodes up to
+        /// 96 are the scan code + 8 (Num_Lock, 77, is the extended 69), 104-119 the extended keys.
         /// </summary>
         public static byte GetScancodeFromParam(IntPtr lParam, out byte extended)
         {
             long param = lParam.ToInt64();
-            extended = (byte)((param >> 24) & 1);
-            return (byte)((param >> 16) & 0xFF);
+            byte code = (byte)((param >> 16) & 0xFF);
+            if (!runningOnMono)
+            {
+                extended = (byte)((param >> 24) & 1);
+                return code;
+            }
+            if (code >= 104 && code <= 119)
+            {
+                extended = 1;
+                return extendedScancodesOfXKeycodes[code - 104];
+            }
+            extended = (byte)(code == 77 ? 1 : 0);
+            return (byte)(code == 77 ? 69 : code - 8);
         }
 
         /// <summary>
