@@ -173,6 +173,31 @@ namespace Tests
             }
         }
 
+        static CalcDisplay Display(Form form) => (CalcDisplay)form.Controls.Find("calcDisplay", true)[0];
+
+        [Fact]
+        public void KeysOfTheActivatedWindowCalculateInThatWindowOnly()
+        {
+            PlainStart();
+            var docs = (MultiSDIDocList)typeof(ProgComp).GetField("multiSDIDocList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(new ProgComp());
+            using (var first = (TopLevelForm)docs.OnCreateMainForm(new ReadOnlyCollection<string>(new string[0])))
+            {
+                Click(first, "fileNewToolStripMenuItem");
+                using (var second = (TopLevelForm)docs.Items[1].ViewList[0].HostingForm)
+                {
+                    string secondShown = Display(second).GetActiveTextBox().Text;
+                    typeof(Form).GetMethod("OnActivated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(first, new object[] { EventArgs.Empty });
+                    var keys = ((Keyboard)first.Controls.Find("keyboard1", true)[0]).Controls.OfType<CalcButton>().ToList();
+                    foreach (CalcOperation op in new[] { CalcOperation.Number5, CalcOperation.Multiplication, CalcOperation.Number5, CalcOperation.Calculate })
+                        ((IButtonControl)keys.First(k => k.CalcOperation == op).Controls[0]).PerformClick();
+                    Assert.Equal("25", Display(first).GetActiveTextBox().Text);
+                    Assert.Contains("25", Cells(first));
+                    Assert.Equal(secondShown, Display(second).GetActiveTextBox().Text);
+                    Assert.Empty(Cells(second));
+                }
+            }
+        }
+
         [Fact]
         public void EditMenuCutsAndPastesTheDisplay()
         {

@@ -37,8 +37,9 @@ namespace CalcPackage3
         private AngleUnit angle;
         internal AngleUnitConv angleUnitConv;
         /// <summary>
-        /// Last constructed instance. CreateOperation sets the root of the chain through this
-        /// reference, so it must point at the display that is being edited.
+        /// Last constructed instance, and in the calculator the display of the window activated
+        /// last. CreateOperation sets the root of the chain through this reference, so it must
+        /// point at the display that is being edited.
         /// </summary>
         public static CalcDisplay Default;
         /// <summary>

@@ -59,6 +59,7 @@ namespace ViCalc {
 
         private void Form_Activated(object sender, EventArgs e) {
             MultiSDIApplication.Application.SetMainForm((Form)sender);
+            CalcPackage3.CalcDisplay.Default = ((TopLevelForm)sender).calcDisplay;
         }
 
         private void Form_FormClosed(object sender, FormClosedEventArgs e) {

@@ -1027,7 +1027,7 @@ namespace ViCalc {
 		private System.Windows.Forms.ToolStripMenuItem degToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem radToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem graToolStripMenuItem;
-		private CalcPackage3.CalcDisplay calcDisplay;
+		internal CalcPackage3.CalcDisplay calcDisplay;
 		private System.Windows.Forms.ToolStripDropDownButton baseToolStripDropDownButton;
 		private System.Windows.Forms.ToolStripMenuItem hexToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem decToolStripMenuItem;
