@@ -31,7 +31,12 @@ namespace Tests
             Settings.Default.GeneralPrecision = 5;
             Settings.Default.FixedPointPrecision = 4;
             Settings.Default.sActiveNumber = "0";
-            display = new CalcDisplay();
+            display = NewDisplay(form, grid, keyboard);
+        }
+
+        static CalcDisplay NewDisplay(Form form, GridProtocol grid, Keyboard keyboard)
+        {
+            var display = new CalcDisplay();
             ((ISupportInitialize)display).BeginInit();
             display.Keyboard = keyboard;
             display.MemoryValue = new DoubleValue(0);
@@ -40,6 +45,7 @@ namespace Tests
             form.Controls.Add(display);
             form.Controls.Add(keyboard);
             ((ISupportInitialize)display).EndInit();
+            return display;
         }
 
         public void Dispose()
@@ -99,16 +105,19 @@ namespace Tests
         }
 
         [Fact]
-        public void NotOfFFInHexByteIsZero()
+        public void HexByteNotAndLeftShiftKeepTheLowEightBits()
         {
             Press(CalcOperation.BaseHex, CalcOperation.NonDecimalLengthByte, CalcOperation.AllClear,
                 CalcOperation.NumberF, CalcOperation.NumberF, CalcOperation.Not);
             Assert.Equal("0", Shown);
             Assert.Equal("Not 0xFF = 0x0", Rows.Last());
+            Press(CalcOperation.AllClear, CalcOperation.NumberC, CalcOperation.Number1, CalcOperation.LeftShift,
+                CalcOperation.Number1, CalcOperation.Calculate);
+            Assert.Equal("82", Shown);
         }
 
         [Fact]
-        public void MemoryStoreThenRecall()
+        public void MemoryStoreRecallAndClearLastOverARestart()
         {
             string reported = null;
             display.MemoryValueChangedEvent += (s, e) => reported = e.V.ToString();
@@ -117,6 +126,14 @@ namespace Tests
             Assert.Equal("7", Shown);
             Assert.Equal("7", reported);
             Assert.Equal("M 7", Rows.Last());
+
+            Press(CalcOperation.MemoryClear);
+            using (var restart = new Form())
+            {
+                CalcDisplay restarted = NewDisplay(restart, new GridProtocol(), new Keyboard());
+                restarted.PerformOperation(CalcOperation.MemoryRecall);
+                Assert.Equal("0", restarted.GetActiveTextBox().Text);
+            }
         }
 
         [Fact]

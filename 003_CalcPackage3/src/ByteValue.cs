@@ -164,9 +164,9 @@ namespace CalcPackage3
         /// </summary>
         public override ValueClass LeftShift(ValueClass b)
         {
-            // Convert.ToByte throws OverflowException when the shifted result exceeds 255, for
-            // example 128 << 1, unlike the other operations, which wrap.
-            return new ByteValue(Convert.ToByte(GetByte() << b.GetByte()));
+            // The shifted int is truncated to the low 8 bits, as the other operations wrap, for
+            // example 128 << 1 gives 0.
+            return new ByteValue((byte)(GetByte() << b.GetByte()));
         }
 
         /// <summary>

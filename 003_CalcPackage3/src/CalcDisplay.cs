@@ -1859,7 +1859,9 @@ namespace CalcPackage3
 
         private void PerformMemoryClear()
         {
-            MemoryValue.SetFromDouble(0);
+            ValueClass cleared = MemoryValue.Clone();
+            cleared.SetFromDouble(0);
+            MemoryValue = cleared;
             InvokeMemoryValueChangedEvent(true);
         }
 
