@@ -25,9 +25,12 @@ namespace ViCalc {
 		private int iHeaderHeight = 0;
 
 		public TopLevelForm() {
+			// Read before InitializeComponent, whose layout can resize the keyboard and so store its
+			// designed height through keyboard1_Resize.
+			int keyboardHeight = ViCalc.Properties.Settings.Default.KeyboardHeight;
 			InitializeComponent();
 
-			keyboard1.Height = ViCalc.Properties.Settings.Default.KeyboardHeight;
+			keyboard1.Height = keyboardHeight;
             Application.Idle += new EventHandler(Application_Idle);
 
 			iData = System.Windows.Forms.Clipboard.GetDataObject();

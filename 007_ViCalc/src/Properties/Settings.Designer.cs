@@ -15,7 +15,7 @@ namespace ViCalc.Properties {
 		
 		[global::System.Configuration.UserScopedSettingAttribute()]
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-		[global::System.Configuration.DefaultSettingValueAttribute("204")]
+		[global::System.Configuration.DefaultSettingValueAttribute("216")]
 		public int KeyboardHeight {
 			get {
 				return ((int)(this["KeyboardHeight"]));
