@@ -137,23 +137,6 @@ namespace Tests
         }
 
         [Fact]
-        public void NumberFormatDialogChoiceChangesHowNumbersAreLogged()
-        {
-            using (var dlg = new ProtFormatDlg())
-            {
-                Assert.Contains(Settings.Default.GeneralPrecision.ToString(), dlg.generalPrecisionComboBox.Items.Cast<string>());
-                Assert.Contains(Settings.Default.FixedPointPrecision.ToString(), dlg.fixedPointPrecisionComboBox.Items.Cast<string>());
-                dlg.fixedPointRadioButton.Checked = true;
-                dlg.fixedPointPrecisionComboBox.SelectedIndex = dlg.fixedPointPrecisionComboBox.Items.IndexOf("2");
-                Settings.Default.EnumProtFormat = (int)EnumProtFormat.FixedPoint;
-                Settings.Default.FixedPointPrecision = Convert.ToInt32(dlg.fixedPointPrecisionComboBox.Text);
-            }
-            Press(CalcOperation.AllClear, CalcOperation.Number2, CalcOperation.Division, CalcOperation.Number3, CalcOperation.Calculate);
-            display.AddCurrentNumberToProtocolWithComment("two thirds");
-            Assert.Equal(new[] { $"{2.0:F2} ÷ {3.0:F2} = {2.0 / 3:F2}", $"{2.0 / 3:F2} two thirds" }, Rows);
-        }
-
-        [Fact]
         public void StatisticsOfTwoNumbers()
         {
             Press(CalcOperation.AllClear, CalcOperation.Number2, CalcOperation.AddNumberToStatistic,

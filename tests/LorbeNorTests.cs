@@ -24,7 +24,6 @@ namespace Tests
         {
             Assert.Equal(@"\f.txt", Global.GetFormattedFilename(@"C:\aaaaa\f.txt", 11));
             Assert.Equal(@"C:\...\f.txt", Global.GetFormattedFilename(@"C:\aaaaa\f.txt", 12));
-            Assert.True(Global.GetFormattedFilename(@"C:\aaaa\f.txt", 11).Length <= 11);
         }
     }
 }

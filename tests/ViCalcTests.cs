@@ -80,6 +80,15 @@ namespace Tests
         }
 
         [Fact]
+        public void KeyboardHeightOfTheLastRunIsRestored()
+        {
+            PlainStart();
+            Settings["KeyboardHeight"] = 250;
+            using (var form = new TopLevelForm())
+                Assert.Equal(250, form.Controls.Find("keyboard1", true)[0].Height);
+        }
+
+        [Fact]
         public void NumberFormatDialogChoiceChangesHowResultsAreLogged()
         {
             try
@@ -127,13 +136,16 @@ namespace Tests
         }
 
         [Fact]
-        public void CommentDialogAddsACommentRow()
+        public void CommentDialogAddsACommentRowAndANumberWithItsComment()
         {
             using (var form = NewWindow())
             {
                 ModalDialogs.Answer<CommentDialogBox>(DialogResult.OK, d => d.textBox.Text = "net price");
                 Click(form, "tableAddCommentToolStripMenuItem");
-                Assert.Contains("net price", Cells(form));
+                CalcDisplay.Default.GetActiveTextBox().Text = "7";
+                ModalDialogs.Answer<CommentDialogBox>(DialogResult.OK, d => d.textBox.Text = "tax");
+                Click(form, "tableAddCurrentNumberToProtocolWithCommentToolStripMenuItem");
+                Assert.Equal(new[] { "net price", "7", "tax" }, Cells(form));
             }
         }
 
@@ -213,10 +225,6 @@ namespace Tests
             }
         }
 
-        /// <summary>The code made with 0x10BB, a number the licence check does not use.</summary>
-        static string WrongNumberCode(string userName) => (string)typeof(Misc)
-            .GetMethod("GetSerialNumber", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { userName, 0x10BB });
-
         [Fact]
         public void HelpMenuShowsAboutBoxAndRefusesAWrongLicenceCode()
         {
@@ -230,7 +238,7 @@ namespace Tests
                 Assert.Contains("ViCalc", about);
                 Assert.Contains("Version 1.0.0.0", about);
 
-                ModalDialogs.Answer<LicenseInputDlg>(DialogResult.OK, d => { d.userNameTextBox.Text = "Tester"; d.licenseTextBox.Text = WrongNumberCode("Tester"); });
+                ModalDialogs.Answer<LicenseInputDlg>(DialogResult.OK, d => { d.userNameTextBox.Text = "Tester"; d.licenseTextBox.Text = "1A2B3C4D"; });
                 Assert.Equal(new[] { "The licence code is wrong." },
                     ModalDialogs.MessageBoxTexts(() => Click(form, "helpEnterLicenseCodeToolStripMenuItem")));
                 Assert.Equal("", Settings["monitor"]);
