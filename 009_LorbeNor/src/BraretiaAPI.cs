@@ -57,8 +57,8 @@ namespace LorbeNor
 
         /// <summary>
         /// The Windows scan codes of the X keycodes 104-119, which are all extended keys (keypad
-        /// Enter, right Ctrl, keypad /, Print, right Alt, -, Home, Up, Page Up, Left, Right, End,
-        /// Down, Page Down, Insert, Delete).
+        /// Enter, right Ctrl, keypad /, Print, right Alt, 0 for 109, which has no key here, Home,
+        /// Up, Page Up, Left, Right, End, Down, Page Down, Insert, Delete).
         /// </summary>
         private static readonly byte[] extendedScancodesOfXKeycodes =
             { 28, 29, 53, 55, 56, 0, 71, 72, 73, 75, 77, 79, 80, 81, 82, 83 };
