@@ -39,6 +39,10 @@ namespace Tests
             return form;
         }
 
+        /// <summary>The document list of a new ProgComp, which makes the windows as the program does.</summary>
+        static MultiSDIDocList NewDocList() => (MultiSDIDocList)typeof(ProgComp)
+            .GetField("multiSDIDocList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(new ProgComp());
+
         static void Click(Form form, string item) => Items(form.MainMenuStrip.Items).First(i => i.Name == item).PerformClick();
 
         static IEnumerable<ToolStripItem> Items(ToolStripItemCollection items) => items.Cast<ToolStripItem>()
@@ -153,13 +157,12 @@ namespace Tests
         public void SavedProtocolOpensAgainFromTheCommandLine()
         {
             PlainStart();
-            FieldInfo listField = typeof(ProgComp).GetField("multiSDIDocList", BindingFlags.NonPublic | BindingFlags.Instance);
             string path = Path.Combine(Path.GetTempPath(), "ViCalcTests.vic");
             try
             {
                 List<string> messages = ModalDialogs.MessageBoxTexts(() =>
                 {
-                    var docs = (MultiSDIDocList)listField.GetValue(new ProgComp());
+                    var docs = NewDocList();
                     using (var form = (Form)docs.OnCreateMainForm(new ReadOnlyCollection<string>(new string[0])))
                     {
                         CalcDisplay.Default.GetActiveTextBox().Text = "2";
@@ -169,7 +172,7 @@ namespace Tests
                         docs.Items[0].FileName = path;
                         docs.Items[0].IsNewFile = false;
                         Click(form, "fileSaveToolStripMenuItem");
-                        var reopened = (MultiSDIDocList)listField.GetValue(new ProgComp());
+                        var reopened = NewDocList();
                         using (var again = (Form)reopened.OnCreateMainForm(new ReadOnlyCollection<string>(new[] { path })))
                         {
                             Assert.Contains("5", Cells(again));
@@ -191,7 +194,7 @@ namespace Tests
         public void KeysOfTheActivatedWindowCalculateInThatWindowOnly()
         {
             PlainStart();
-            var docs = (MultiSDIDocList)typeof(ProgComp).GetField("multiSDIDocList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(new ProgComp());
+            var docs = NewDocList();
             using (var first = (TopLevelForm)docs.OnCreateMainForm(new ReadOnlyCollection<string>(new string[0])))
             {
                 Click(first, "fileNewToolStripMenuItem");
@@ -250,7 +253,7 @@ namespace Tests
         public void ProtocolPrintsOnOnePageOrMore()
         {
             PlainStart();
-            var docs = (MultiSDIDocList)typeof(ProgComp).GetField("multiSDIDocList", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(new ProgComp());
+            var docs = NewDocList();
             using (var form = docs.OnCreateMainForm(new ReadOnlyCollection<string>(new string[0])))
             {
                 var printDocument = (System.Drawing.Printing.PrintDocument)typeof(TopLevelForm)
