@@ -190,6 +190,18 @@ namespace Tests
         }
     
         [Fact]
+        public void ProtocolCellsReadBackOneAfterAnother()
+        {
+            var cells = new[] { new DoubleCellValue(System.Drawing.Color.Black, new DoubleValue(-3), System.Drawing.Color.Red, new ProtFormat(EnumProtFormat.FixedPoint, 5, 2)),
+                new DoubleCellValue(System.Drawing.Color.Black, new DoubleValue(2), System.Drawing.Color.Red, null) };
+            var serializer = new System.Xml.Serialization.XmlSerializer(typeof(DoubleCellValue[]));
+            var xml = new System.IO.StringWriter();
+            serializer.Serialize(xml, cells);
+            var read = (DoubleCellValue[])serializer.Deserialize(new System.IO.StringReader(xml.ToString()));
+            Assert.Equal(new[] { (-3.0).ToString("F2"), "2" }, read.Select(c => c.ToString()));
+        }
+
+        [Fact]
         public void ProtocolColoursSurviveASave()
         {
             Settings.Default.Save();

@@ -1,7 +1,10 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using DocViewControlLibrary;
 using MruLibrary;
@@ -89,6 +92,49 @@ namespace Tests
 
             Assert.Equal(missing, reported);
             Assert.DoesNotContain(ShownMruEntries(), t => t.EndsWith(missing));
+            view.HostingForm.Dispose();
+        }
+
+        [Serializable]
+        public class Protocol
+        {
+            public string Row;
+        }
+
+        /// <summary>Opens the file in the window's document as if it were new and unchanged.</summary>
+        private List<string> OpenInNewDocument(string fileName)
+        {
+            view.Doc.FileName = "Document.vic";
+            view.Doc.IsNewFile = true;
+            view.Data = null;
+            return ModalDialogs.MessageBoxTexts(() => view.FileOpen(fileName));
+        }
+
+        [Fact]
+        public void OpenReadsTheProgramsOwnTypesAndRefusesOthers()
+        {
+            string own = Path.Combine(Path.GetTempPath(), "own-type.vic");
+            view.Data = new Protocol { Row = "2 + 3 = 5" };
+            SaveAs(own);
+            Assert.Empty(OpenInNewDocument(own));
+            Assert.Equal("2 + 3 = 5", ((Protocol)view.Data).Row);
+
+            string other = Path.Combine(Path.GetTempPath(), "framework-type.vic");
+            using (Stream stream = File.Create(other))
+                new BinaryFormatter().Serialize(stream, new ArrayList { "2 + 3 = 5" });
+            Assert.Contains("Can't open file: " + other, Assert.Single(OpenInNewDocument(other)));
+            Assert.Null(view.Data);
+            view.HostingForm.Dispose();
+        }
+
+        [Fact]
+        public void WindowWithoutADocumentCloses()
+        {
+            DocViewComponent lone = new DocViewComponent();
+            lone.HostingForm = new Form();
+            lone.HostingForm.Show();
+            lone.HostingForm.Close();
+            Assert.True(lone.HostingForm.IsDisposed);
             view.HostingForm.Dispose();
         }
 

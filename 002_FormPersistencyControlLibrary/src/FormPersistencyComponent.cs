@@ -57,8 +57,9 @@ namespace FormPersistencyControlLibrary
             if (Properties.Settings.Default.MainFormPositionWasSaved)
             {
                 this.host.Location = Properties.Settings.Default.MainFormLocation;
-                this.host.WindowState = Properties.Settings.Default.MainFormWindowState;
+                // The state comes last, so a maximized window keeps the saved bounds to restore to.
                 this.host.Size = Properties.Settings.Default.MainFormSize;
+                this.host.WindowState = Properties.Settings.Default.MainFormWindowState;
             }
         }
 

@@ -79,8 +79,11 @@ namespace CalcPackage3
                     try
                     {
                         // Any load failure is swallowed here so a bad path never stops the control
-                        // from being set up.
+                        // from being set up. The replaced image is disposed, which frees its file.
+                        Image oldImage = OperationImage;
                         OperationImage = Image.FromFile(fullCalcOperationInfo.operationInfo.imageFileName);
+                        if (oldImage != null)
+                            oldImage.Dispose();
                     }
                     catch { }
                 }
@@ -97,7 +100,10 @@ namespace CalcPackage3
                 {
                     try
                     {
+                        Image oldImage = ShiftOperationImage;
                         ShiftOperationImage = Image.FromFile(fullCalcOperationInfo.shiftOperationInfo.imageFileName);
+                        if (oldImage != null)
+                            oldImage.Dispose();
                     }
                     catch { }
                 }
@@ -138,6 +144,7 @@ namespace CalcPackage3
                     if (PropertiesChanged != null)
                         PropertiesChanged(this, EventArgs.Empty);
                 }
+                dlg.Dispose();
             }
             else
             {
@@ -176,6 +183,7 @@ namespace CalcPackage3
                     if (PropertiesChanged != null)
                         PropertiesChanged(this, EventArgs.Empty);
                 }
+                dlg.Dispose();
             }
             else
             {
@@ -193,8 +201,7 @@ namespace CalcPackage3
             if (CalcDisplay.Default == null)
                 return false;
 
-            // Stored so timer_Tick undoes the same half of the key that ShowButtonReaction
-            // highlighted.
+            // Stored so ShowButtonReaction highlights the half of the key that was pressed.
             this.shiftState = shiftState;
             // The flash starts before the operation runs so the user sees feedback even if the
             // operation takes time.
@@ -221,8 +228,8 @@ namespace CalcPackage3
             {
                 SubButton.GotoPressedState();
             }
-            // A second press before the tick just keeps the timer running; the tick still restores
-            // based on the latest shiftState.
+            // A second press before the tick just keeps the timer running; the tick restores both
+            // halves.
             timer.Enabled = true;
         }
 
@@ -310,10 +317,8 @@ namespace CalcPackage3
         private void timer_Tick(object sender, EventArgs e)
         {
             timer.Enabled = false;
-            if (shiftState)
-                ShiftLabel.BackColor = lastShiftLabelColor;
-            else
-                SubButton.GotoNormalState();
+            ShiftLabel.BackColor = lastShiftLabelColor;
+            SubButton.GotoNormalState();
         }
 
         public Image OperationImage

@@ -1139,9 +1139,9 @@ namespace CalcPackage3
             {
                 ValueClass v = ActiveTextToNumber();
                 ValueClass rv = stringConv.Clone();
-                // A double power of one third. For a negative base Math.Pow returns NaN, so the
-                // cube root of a negative number is not produced here.
-                rv.SetFromDouble(Math.Pow(v.GetDouble(), 0.3333333333333333));
+                // A double power of one third. Math.Pow returns NaN for a negative base, so a
+                // negative number takes the negated root of its absolute value.
+                rv.SetFromDouble(v.GetDouble() < 0 ? -Math.Pow(-v.GetDouble(), 0.3333333333333333) : Math.Pow(v.GetDouble(), 0.3333333333333333));
                 GetActiveNumberTextBox().V = rv;
                 CR();
                 ProtOperationSign(Resources.CubeRootSymbol);

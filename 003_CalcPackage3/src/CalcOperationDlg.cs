@@ -65,8 +65,11 @@ namespace CalcPackage3
                 try
                 {
                     // If the file is missing or unreadable, the error is dropped and the previous
-                    // image stays; the path is kept all the same.
+                    // image stays; the path is kept all the same. A replaced image is disposed.
+                    Image oldImage = pictureBox.Image;
                     pictureBox.Image = Image.FromFile(imageFileName);
+                    if (oldImage != null)
+                        oldImage.Dispose();
                 }
                 catch { }
                 
@@ -83,14 +86,21 @@ namespace CalcPackage3
             openFileDialog.FileName = imageFileName;
             if(openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                // The same steps as the ImageFileName setter, repeated here instead of calling it.
-                imageFileName = openFileDialog.FileName;
-                imageFileNameLabel.Text = Path.GetFileName(imageFileName);
+                // The same steps as the ImageFileName setter, repeated here instead of calling it,
+                // except that a file that is no image is reported and the previous one kept.
                 try
                 {
-                    pictureBox.Image = Image.FromFile(imageFileName);
+                    Image oldImage = pictureBox.Image;
+                    pictureBox.Image = Image.FromFile(openFileDialog.FileName);
+                    if (oldImage != null)
+                        oldImage.Dispose();
+                    imageFileName = openFileDialog.FileName;
+                    imageFileNameLabel.Text = Path.GetFileName(imageFileName);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(this, ex.Message, Text);
+                }
             }
         }
     }

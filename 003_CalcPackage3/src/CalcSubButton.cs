@@ -124,7 +124,8 @@ namespace CalcPackage3 {
             TextRenderer.DrawText(graphics,keyboardLetter,keyboardLetterFont,paintKeyBoardLetterRec,keyboardLetterColor,textFormatFlags);
             // Diagonal from the bottom edge to the right edge; at 37x25 it runs from (17,22) to
             // (34,12), setting the letter off from the caption.
-            graphics.DrawLine(new Pen(keyboardLetterFrameColor),new Point(Width-KeyboardLetterFrameXfromRight,Height-3),new Point(Width-3,Height-KeyboardLetterRectangleYfromBottom));
+            using(Pen pen=new Pen(keyboardLetterFrameColor))
+                graphics.DrawLine(pen,new Point(Width-KeyboardLetterFrameXfromRight,Height-3),new Point(Width-3,Height-KeyboardLetterRectangleYfromBottom));
         }
         /// <summary>
         /// If isBasicButton is true, then render this button as default button and 

@@ -39,7 +39,7 @@ namespace CalcPackage3 {
 
     /// <summary>
     /// Reader is assumed to be on the wrapping element; the first Read moves past it before
-    /// foreColor.
+    /// foreColor, and the ReadXml of the value's own class reads its end tag last.
     /// </summary>
     public virtual void ReadXml(XmlReader reader) {
       reader.Read();
@@ -48,6 +48,8 @@ namespace CalcPackage3 {
       // colours.
       foreColor = Color.FromArgb(reader.ReadContentAsInt());
       reader.ReadEndElement();
+      if(GetType() == typeof(CellValue))
+        reader.ReadEndElement();
     }
 
     public virtual void WriteXml(XmlWriter writer) {
@@ -108,6 +110,8 @@ namespace CalcPackage3 {
       reader.ReadStartElement("ValueClass");
       v = (ValueClass)xs.Deserialize(reader);
       reader.ReadEndElement();
+      if(GetType() == typeof(NumberCellValue))
+        reader.ReadEndElement();
     }
 
     public override void WriteXml(XmlWriter writer) {
@@ -200,10 +204,14 @@ namespace CalcPackage3 {
       }
       else
       {
+          // WriteXml leaves the element empty, and an empty element has no end tag to read.
+          bool isEmptyElement = reader.IsEmptyElement;
           reader.ReadStartElement("ProtFormat");
           protFormat=null;
-          reader.ReadEndElement();
+          if(!isEmptyElement)
+            reader.ReadEndElement();
       }
+      reader.ReadEndElement();
     }
 
     public override void WriteXml(XmlWriter writer) {

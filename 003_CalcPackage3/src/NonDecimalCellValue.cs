@@ -55,6 +55,7 @@ namespace CalcPackage3
             // older saved files.
             this.calcBase = (CalcBase)reader.ReadContentAsInt();
 			reader.ReadEndElement();
+			reader.ReadEndElement();
 		}
 
 		public override void WriteXml(XmlWriter writer)

@@ -47,6 +47,7 @@ namespace CalcPackage3
       // The base part is read before the text, the same order WriteXml writes it in; changing one
       // side alone breaks round-tripping.
       stringValue = reader.ReadString();
+      reader.ReadEndElement();
 		}
 
     public override void WriteXml(XmlWriter writer)

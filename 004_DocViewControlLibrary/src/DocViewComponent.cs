@@ -131,7 +131,7 @@ namespace DocViewControlLibrary
                 e.Cancel = true;
             // The view is dropped from the document only when the close really goes ahead; a
             // cancelled save or prompt keeps the window and its registration.
-            if (!e.Cancel)
+            if (!e.Cancel && Doc != null)
                 Doc.RemoveFromViewList(this);
 
         }
@@ -242,10 +242,10 @@ namespace DocViewControlLibrary
             {
                 if (Doc != null)
                 {
-                    // DocumentChanged is raised whenever the document is already modified when
-                    // this setter runs, before the equality check, so setting the same value again
-                    // can still raise it.
-                    if (Doc.Modified && DocumentChanged != null)
+                    // DocumentChanged is raised whenever the document is marked modified, before
+                    // the equality check, so marking an already modified document again still
+                    // raises it.
+                    if (value && DocumentChanged != null)
                     {
                         DocumentChanged(this, EventArgs.Empty);
                     }
@@ -518,8 +518,8 @@ namespace DocViewControlLibrary
         {
             // A document shown in more than one window is never prompted for here; closing one of
             // its windows only drops that view, so the save question is asked only when the last
-            // view closes.
-            if (Doc.ViewCount > 1)
+            // view closes. A view with no document has nothing to save.
+            if (Doc == null || Doc.ViewCount > 1)
             {
                 return true;
             }

@@ -171,7 +171,26 @@ namespace DocViewControlLibrary
         {
             this.multiSDIDocList.FileNew();
         }
-        private System.Runtime.Serialization.IFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+        private System.Runtime.Serialization.IFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter() { Binder = new DocumentBinder() };
+
+        /// <summary>
+        /// Lets a document file name only the types of the program's own assemblies, those in the
+        /// program's folder, so that opening a file makes no framework type that runs code while it
+        /// is read.
+        /// </summary>
+        private class DocumentBinder : SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type type = Type.GetType(typeName + ", " + assemblyName, true);
+                if (!string.Equals(Path.GetDirectoryName(type.Assembly.Location),
+                    Path.GetFullPath(AppDomain.CurrentDomain.BaseDirectory).TrimEnd(Path.DirectorySeparatorChar), StringComparison.OrdinalIgnoreCase))
+                {
+                    throw new SerializationException("A document may not hold the type " + type.FullName + ".");
+                }
+                return type;
+            }
+        }
         internal void FileOpenInCurrentDoc(string fileName)
         {
             using (Stream stream = new FileStream(fileName, FileMode.Open, FileAccess.Read))
@@ -227,7 +246,7 @@ namespace DocViewControlLibrary
         // Interoperability for Recent Document List.
         private static void AddToRecentDocs(string path)
         {
-            SHAddToRecentDocs(ShellAddToRecentDocsFlags.Path, path);
+            SHAddToRecentDocs(ShellAddToRecentDocsFlags.PathW, path);
         }
 
         [DllImport("shell32.dll", CharSet = CharSet.Unicode)]
@@ -236,7 +255,8 @@ namespace DocViewControlLibrary
         private enum ShellAddToRecentDocsFlags
         {
             Pidl = 0x001, // PIDL is sent to SHAddToRecentDocs. The PIDL must be absolute, and it must identify a Shell item, such as a file folder or document.
-            Path = 0x002  // A pointer to an array of WCHAR representing the application-defined path and name of the document is sent to SHAddToRecentDocs.
+            Path = 0x002, // A pointer to a null-terminated ANSI string with the path and file name of the document is sent to SHAddToRecentDocs.
+            PathW = 0x003 // A pointer to an array of WCHAR representing the application-defined path and name of the document is sent to SHAddToRecentDocs.
         }
         private void AddToMru(string fileName)
         {

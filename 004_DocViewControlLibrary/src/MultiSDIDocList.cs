@@ -116,6 +116,9 @@ namespace DocViewControlLibrary
             {
                 MessageBox.Show(fileEventArgs.DocViewComponent.HostingForm, "Can't open file: " +
                     fileName + "\r\n" + exception.Message, Application.ProductName);
+                items.Remove(doc);
+                fileEventArgs.DocViewComponent.HostingForm.Dispose();
+                return null;
             }
             fileEventArgs.DocViewComponent.HostingForm.Show();
             fileEventArgs.DocViewComponent.HostingForm.Activate();

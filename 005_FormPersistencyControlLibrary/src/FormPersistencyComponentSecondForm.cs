@@ -90,8 +90,9 @@ namespace FormPersistencyControlLibrary
            if(Properties.Settings.Default.MainFormPositionWasSaved2)
                {
                 host.Location = Properties.Settings.Default.MainFormLocation2;            
-                host.WindowState = Properties.Settings.Default.MainFormWindowState2;
+                // The state comes last, so a maximized window keeps the saved bounds to restore to.
                 host.Size = Properties.Settings.Default.MainFormSize2;
+                host.WindowState = Properties.Settings.Default.MainFormWindowState2;
             }
         }
         #endregion

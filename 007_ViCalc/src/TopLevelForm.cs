@@ -567,27 +567,29 @@ namespace ViCalc {
 					}
 					else {
 						if(bNewPage == true) {
+							// One bold font for the page header, disposed once the header is drawn
+							Font headerFont = new Font(gridProtocol.Font, FontStyle.Bold);
+
 							// Draw Header
 							e.Graphics.DrawString(fileNameInHeader,
-								new Font(gridProtocol.Font, FontStyle.Bold),
+								headerFont,
 								Brushes.Black, e.MarginBounds.Left,
 								e.MarginBounds.Top - e.Graphics.MeasureString(fileNameInHeader,
-																			new Font(gridProtocol.Font,
-																			FontStyle.Bold),
+																			headerFont,
 																			e.MarginBounds.Width).Height - 13);
 
 							String strDate = DateTime.Now.ToShortDateString() + " " + DateTime.Now.ToShortTimeString();
 
 							// Draw Date
-							e.Graphics.DrawString(strDate, new Font(gridProtocol.Font, FontStyle.Bold),
+							e.Graphics.DrawString(strDate, headerFont,
 								Brushes.Black, e.MarginBounds.Left +
 								(e.MarginBounds.Width - e.Graphics.MeasureString(strDate,
-															new Font(gridProtocol.Font, FontStyle.Bold),
+															headerFont,
 															e.MarginBounds.Width).Width),
 								e.MarginBounds.Top - e.Graphics.MeasureString(fileNameInHeader,
-															new Font(new Font(gridProtocol.Font, FontStyle.Bold),
-															FontStyle.Bold),
+															headerFont,
 															e.MarginBounds.Width).Height - 13);
+							headerFont.Dispose();
 
 							iTopMargin = e.MarginBounds.Top;
 							bNewPage = false;
@@ -598,11 +600,13 @@ namespace ViCalc {
 						foreach(DataGridViewCell cell in GridRow.Cells) {
 							// Print the cell value
 							if(cell.Value != null) {
+								SolidBrush cellBrush = new SolidBrush(cell.InheritedStyle.ForeColor);
 								e.Graphics.DrawString(cell.Value.ToString(),
 									cell.InheritedStyle.Font,
-									new SolidBrush(cell.InheritedStyle.ForeColor),
+									cellBrush,
 									new RectangleF((int)arrColumnLefts[iCount], (float)iTopMargin,
 											(int)arrColumnWidths[iCount], (float)iCellHeight), strFormat);
+								cellBrush.Dispose();
 							}
 
 							iCount++;

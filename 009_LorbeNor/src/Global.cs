@@ -172,6 +172,7 @@ namespace LorbeNor
                 // A missing key makes registryKey null. That failure, like a bad value, falls
                 // through to the AltShift default. The number is cast without a range check.
                 int i = Convert.ToInt16(registryKey.GetValue("HotKey"));
+                registryKey.Close();
                 return (KeySequence)i;
             }
             catch

@@ -51,6 +51,7 @@ namespace ldr
 				ht = new Hashtable();
 				while (e.MoveNext())
 					ht.Add(e.Key, e.Value);
+				rs.Close();
 				if (ht.Count == 0)
 					return;
 

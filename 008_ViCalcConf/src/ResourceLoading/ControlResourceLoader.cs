@@ -43,6 +43,7 @@ namespace ResourceLoading
                                 System.Collections.Hashtable entries = new System.Collections.Hashtable();
                                 while (enumerator.MoveNext())
                                         entries.Add(enumerator.Key, enumerator.Value);
+                                resourceSet.Close();
                                 if (entries.Count == 0)
                                         return;
                                 // DeclaredOnly limits this to fields of target's own type, so
