@@ -548,11 +548,11 @@ namespace PhysicalConstantns
         {
             // This expects a category to be selected. SelectedItem is null when nothing is
             // selected.
-            ArrayList localList = ((ListBoxCategoryItem)categoryListBox.SelectedItem).list;
+            ArrayList constantList = ((ListBoxCategoryItem)categoryListBox.SelectedItem).list;
 
             constantsListBox.Items.Clear();
 
-            foreach (ConstantClass c in localList)
+            foreach (ConstantClass c in constantList)
             {
                 constantsListBox.Items.Add(c);
             }
