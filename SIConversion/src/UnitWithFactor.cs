@@ -6,7 +6,7 @@ namespace SIConversion {
 	        this.factor = factor;
 		}
 		internal override string FormulaToString(ConvUnit convertTo) {
-	        return string.Format(Properties.Resources.MultiplyBy, GetSumFactor(convertTo));
+	        return string.Format(Properties.Resources.MultiplyBy, GetConversionFactor(convertTo));
 		}
 
 		internal override double GetFactor() {
@@ -17,12 +17,12 @@ namespace SIConversion {
 		/// Ratio of the two factors to base unit. Example: km (1000) to mile (1609.344) gives about
 		/// 0.6214.
 		/// </summary>
-		private double GetSumFactor(ConvUnit convertTo) {
+		private double GetConversionFactor(ConvUnit convertTo) {
 	        return factor / convertTo.GetFactor();
 		}
 
 		internal override double ConvertTo(double convertFrom, ConvUnit convertTo) {
-	       return convertFrom * GetSumFactor(convertTo);
+	       return convertFrom * GetConversionFactor(convertTo);
 		}
 
 		/// <summary>
