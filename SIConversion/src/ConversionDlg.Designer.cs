@@ -221,10 +221,10 @@ namespace SIConversion {
 		}
 
 		private void PopulateListBoxFromAndTo() {
-			ArrayList arrayList = ((ListBoxCategoryItem)categoryListBox.SelectedItem).list;
+			ArrayList unitList = ((ListBoxCategoryItem)categoryListBox.SelectedItem).list;
 			fromListBox.Items.Clear();
 			toListBox.Items.Clear();
-			foreach (ConvUnit u in arrayList) {
+			foreach (ConvUnit u in unitList) {
 				fromListBox.Items.Add(u);
 				toListBox.Items.Add(u);
 			}
