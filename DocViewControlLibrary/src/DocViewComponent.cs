@@ -54,7 +54,7 @@ namespace DocViewControlLibrary
         private Form host = null;
 
         private string windowTitleSuffix="";
-        bool updateViewState = false;
+        bool updatingView = false;
         MruManager mruManager = null;
         #endregion
 
@@ -352,7 +352,7 @@ namespace DocViewControlLibrary
         {
             // Guards against reentry: if an UpdateView handler causes another update of this view,
             // the nested call returns at once instead of recursing.
-            if (updateViewState == true)
+            if (updatingView == true)
             {
                 return;
             }
@@ -360,7 +360,7 @@ namespace DocViewControlLibrary
             {
                 try
                 {
-                    updateViewState = true;
+                    updatingView = true;
                     UpdateViewEventArgs updateViewEventArgs = new UpdateViewEventArgs(Data);
                     UpdateView(this, updateViewEventArgs);
                 }
@@ -368,7 +368,7 @@ namespace DocViewControlLibrary
                 {
                     // Cleared in finally so an exception thrown by a handler does not leave this
                     // view ignoring all later updates.
-                    updateViewState = false;
+                    updatingView = false;
                 }
             }
         }
