@@ -123,11 +123,11 @@ namespace DocViewControlLibrary
         }
         internal void UpdateAllViews(DocViewComponent docViewComponent)
         {
-            foreach (DocViewComponent doc in this.viewList)
+            foreach (DocViewComponent view in this.viewList)
             {
-                if (doc != docViewComponent)
+                if (view != docViewComponent)
                 {
-                    doc.UpdateViewProc();
+                    view.UpdateViewProc();
                 }
             }
         }
