@@ -834,11 +834,11 @@ namespace DocViewControlLibrary
             }
         }
         /// <summary>
-        /// Gets or sets Window/TileHorizontal tool strip button.
+        /// Gets or sets Window/TileHorizontal menu item.
         /// </summary>
         [DefaultValue(null)]
         [Category("Tool Strip Integration"), Description("Gets or sets Window/TileHorizontal tool strip button.")]
-        public ToolStripMenuItem WindowTileHorizontalStripButton
+        public ToolStripMenuItem WindowTileHorizontalMenuItem
         {
             get { return windowTileHorizontalToolStripMenuItem; }
             set
