@@ -26,7 +26,6 @@ namespace ViCalc {
             // Keeps the process alive until every document window is closed, not just the current
             // MainForm.
             this.ShutdownStyle = vb.ApplicationServices.ShutdownMode.AfterAllFormsClose;
-            ProgComp progComp = new ProgComp();  
         }
 
         protected override void OnCreateMainForm() {
