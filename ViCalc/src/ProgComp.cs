@@ -17,7 +17,7 @@ namespace ViCalc {
         public ProgComp(System.ComponentModel.IContainer container)
             : base() {
             // Erforderlich für die Unterstützung des Windows Forms-Komponenten-Designers
-            container.Add(this); ;
+            container.Add(this);
             InitializeComponent();
         }
 
