@@ -537,8 +537,8 @@ namespace ViCalc {
 				// For the first page to print set the cell width and header height
 				if(bFirstPage == true) {
 					foreach(DataGridViewColumn GridCol in this.gridProtocol.Columns) {
-						iTmpWidth = (int)(Math.Floor((double)((double)GridCol.Width / (double)iTotalWidth * iTotalWidth *
-													((double)e.MarginBounds.Width / (double)iTotalWidth))));
+						iTmpWidth = (int)(Math.Floor((double)GridCol.Width / (double)iTotalWidth * iTotalWidth *
+													((double)e.MarginBounds.Width / (double)iTotalWidth)));
 
 						iHeaderHeight = (int)(e.Graphics.MeasureString(GridCol.HeaderText, GridCol.HeaderCell.InheritedStyle.Font, iTmpWidth).Height)
 																									+ 11;
@@ -604,8 +604,8 @@ namespace ViCalc {
 								e.Graphics.DrawString(cell.Value.ToString(),
 									cell.InheritedStyle.Font,
 									cellBrush,
-									new RectangleF((int)arrColumnLefts[iCount], (float)iTopMargin,
-											(int)arrColumnWidths[iCount], (float)iCellHeight), strFormat);
+									new RectangleF((int)arrColumnLefts[iCount], iTopMargin,
+											(int)arrColumnWidths[iCount], iCellHeight), strFormat);
 								cellBrush.Dispose();
 							}
 
