@@ -15,7 +15,7 @@ namespace Tests
         /// </summary>
         private static void Press(TextBox box, int lParam)
         {
-            Message msg = Message.Create(box.Handle, BraretiaAPI.WM_KEYDOWN, IntPtr.Zero, new IntPtr(lParam));
+            Message msg = Message.Create(box.Handle, WindowsAPI.WM_KEYDOWN, IntPtr.Zero, new IntPtr(lParam));
             box.PreProcessMessage(ref msg);
         }
 

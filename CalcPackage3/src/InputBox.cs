@@ -34,11 +34,11 @@ class InputBox : TextBox
     {
       byte uiUpOrDown;//0 = down, 1 = up
 
-      if (msg.Msg == LorbeNor.BraretiaAPI.WM_KEYUP)
+      if (msg.Msg == LorbeNor.WindowsAPI.WM_KEYUP)
       {
         byte ui;
 
-        ui = LorbeNor.BraretiaAPI.GetScancodeFromParam(msg.LParam, out uiUpOrDown);
+        ui = LorbeNor.WindowsAPI.GetScancodeFromParam(msg.LParam, out uiUpOrDown);
         if (uiUpOrDown == 0)
         {
 
@@ -50,7 +50,7 @@ class InputBox : TextBox
         }
       }
 
-      if (msg.Msg == LorbeNor.BraretiaAPI.WM_KEYDOWN)
+      if (msg.Msg == LorbeNor.WindowsAPI.WM_KEYDOWN)
       {
         // One-shot flag. Only the next key-down skips the calculator mapping, and the flag is then
         // cleared.
@@ -61,7 +61,7 @@ class InputBox : TextBox
         }
 
         short ctrlState;
-        ctrlState = LorbeNor.BraretiaAPI.GetKeyState(LorbeNor.VirtualKeyStates.VK_CONTROLL);
+        ctrlState = LorbeNor.WindowsAPI.GetKeyState(LorbeNor.VirtualKeyStates.VK_CONTROLL);
         // Bit 0x80 is read as key held down. Ctrl and Alt combinations always go to normal TextBox
         // handling.
         if ((ctrlState & 0x80) == 0x80)
@@ -71,7 +71,7 @@ class InputBox : TextBox
         }
 
         short altState;
-        altState = LorbeNor.BraretiaAPI.GetKeyState(LorbeNor.VirtualKeyStates.VK_ALT);
+        altState = LorbeNor.WindowsAPI.GetKeyState(LorbeNor.VirtualKeyStates.VK_ALT);
         if ((altState & 0x80) == 0x80)
         {
           return base.PreProcessMessage(ref msg);
@@ -79,13 +79,13 @@ class InputBox : TextBox
 
         byte uiScancodeNumber;
 
-        uiScancodeNumber = LorbeNor.BraretiaAPI.GetScancodeFromParam(msg.LParam, out uiUpOrDown);
+        uiScancodeNumber = LorbeNor.WindowsAPI.GetScancodeFromParam(msg.LParam, out uiUpOrDown);
 
-        if (LorbeNor.BraretiaAPI.IsNumberOnNumberKeyboard(uiScancodeNumber, uiUpOrDown))
+        if (LorbeNor.WindowsAPI.IsNumberOnNumberKeyboard(uiScancodeNumber, uiUpOrDown))
         {
             short lState;
 
-            lState = LorbeNor.BraretiaAPI.GetKeyState(LorbeNor.VirtualKeyStates.VK_NUMLOCK);
+            lState = LorbeNor.WindowsAPI.GetKeyState(LorbeNor.VirtualKeyStates.VK_NUMLOCK);
 
             // When numlock is not active, directional keys  on the Numpad (up, down, left, right, ...)
             // should be accepted.
@@ -107,7 +107,7 @@ class InputBox : TextBox
         if( CalcDisplay.Default.Keyboard != null)
         {
           short shiftState;
-          shiftState = LorbeNor.BraretiaAPI.GetKeyState(LorbeNor.VirtualKeyStates.VK_SHIFT);
+          shiftState = LorbeNor.WindowsAPI.GetKeyState(LorbeNor.VirtualKeyStates.VK_SHIFT);
           bool shiftPressed = (shiftState & 0x80) == 0x80;
 
           // Returning true marks the key as handled, so the TextBox does not insert it. If no

@@ -120,18 +120,18 @@ namespace LorbeNor
         {
             // A single struct is sent twice. Only dwFlags changes between the press and the
             // release.
-            BraretiaAPI.INPUT input = new BraretiaAPI.INPUT();
+            WindowsAPI.INPUT input = new WindowsAPI.INPUT();
             int INPUT_size = Marshal.SizeOf(input);
-            input.type = BraretiaAPI.INPUT_KEYBOARD;
+            input.type = WindowsAPI.INPUT_KEYBOARD;
             input.ki.wScan = 0;
             input.ki.time = 0;
             input.ki.dwFlags = 0;
-            input.ki.wVk = BraretiaAPI.VK_CAPITAL;
-            BraretiaAPI.SendInput(1, ref input, INPUT_size); // down
+            input.ki.wVk = WindowsAPI.VK_CAPITAL;
+            WindowsAPI.SendInput(1, ref input, INPUT_size); // down
 
             // The key-up event must follow the key-down event, or Caps Lock stays held.
-            input.ki.dwFlags = BraretiaAPI.KEYEVENTF_KEYUP; // flag releasing key
-            BraretiaAPI.SendInput(1, ref input, INPUT_size); // up
+            input.ki.dwFlags = WindowsAPI.KEYEVENTF_KEYUP; // flag releasing key
+            WindowsAPI.SendInput(1, ref input, INPUT_size); // up
         }
     }
 
@@ -145,23 +145,23 @@ namespace LorbeNor
         /// </summary>
         static public bool Update()
         {
-            return BraretiaAPI.GetKeyboardState(lpKeyState);
+            return WindowsAPI.GetKeyboardState(lpKeyState);
         }
 
         static public bool Shift
         {
             // The high bit (128) means the key is down, and the low bit (1) means it is toggled,
             // so 129 is both.
-            get { return lpKeyState[BraretiaAPI.VK_SHIFT] == 128 || lpKeyState[BraretiaAPI.VK_SHIFT] == 129; }
+            get { return lpKeyState[WindowsAPI.VK_SHIFT] == 128 || lpKeyState[WindowsAPI.VK_SHIFT] == 129; }
         }
 
         static public bool Capslock
         {
-            get { return lpKeyState[BraretiaAPI.VK_CAPITAL] == 1 || lpKeyState[BraretiaAPI.VK_CAPITAL] == 129; }
+            get { return lpKeyState[WindowsAPI.VK_CAPITAL] == 1 || lpKeyState[WindowsAPI.VK_CAPITAL] == 129; }
         }
     }
 
-    public class BraretiaInputLanguage
+    public class WindowsInputLanguage
     {
         public static KeySequence GetKeySequence()
         {
@@ -187,7 +187,7 @@ namespace LorbeNor
             {
                 // At most 200 layouts are read. The return value is the number of entries written.
                 IntPtr[] layouts = new IntPtr[200];
-                uint count = BraretiaAPI.GetKeyboardLayoutList(200, layouts);
+                uint count = WindowsAPI.GetKeyboardLayoutList(200, layouts);
                 return count;
             }
         }

@@ -1,5 +1,5 @@
 /* A stand-in for Windows' user32 library, for Mono on Linux. Mono loads libuser32.so from the
- * exe's folder for [DllImport("user32.dll")]. Each call LorbeNor.BraretiaAPI makes is handed on
+ * exe's folder for [DllImport("user32.dll")]. Each call LorbeNor.WindowsAPI makes is handed on
  * to what does that work here: System.Windows.Forms under Mono (through Mono's embedding API)
  * and the keyboard of the X display (XTest, XKB). */
 #include <stdint.h>

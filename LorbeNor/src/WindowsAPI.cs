@@ -6,7 +6,7 @@ namespace LorbeNor
     /// <summary>
     /// The Windows API (user32) calls that the calculator uses.
     /// </summary>
-    public static class BraretiaAPI
+    public static class WindowsAPI
     {
         public const int WM_KEYDOWN = 0x0100;
         public const int WM_KEYUP = 0x0101;
