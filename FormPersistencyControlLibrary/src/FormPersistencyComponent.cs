@@ -69,21 +69,15 @@ namespace FormPersistencyControlLibrary
             Size size;
             if (this.lastForm.WindowState == FormWindowState.Normal)
             {
-                Point point = this.lastForm.Location;
-                location = new Point(point.X, this.lastForm.Location.Y);
-                Size size2 = this.lastForm.Size;
-                size = new Size(size2.Width, this.lastForm.Size.Height);
+                location = new Point(this.lastForm.Location.X, this.lastForm.Location.Y);
+                size = new Size(this.lastForm.Size.Width, this.lastForm.Size.Height);
             }
             else
             {
                 // A maximized or minimized last form reports its screen-filling or hidden bounds,
                 // so its normal bounds are taken instead.
-                Rectangle restoreBounds = this.lastForm.RestoreBounds;
-                Point point2 = restoreBounds.Location;
-                location = new Point(point2.X, this.lastForm.RestoreBounds.Location.Y);
-                restoreBounds = this.lastForm.RestoreBounds;
-                Size size3 = restoreBounds.Size;
-                size = new Size(size3.Width, this.lastForm.RestoreBounds.Size.Height);
+                location = new Point(this.lastForm.RestoreBounds.Location.X, this.lastForm.RestoreBounds.Location.Y);
+                size = new Size(this.lastForm.RestoreBounds.Size.Width, this.lastForm.RestoreBounds.Size.Height);
             }
             Size size4 = new Size(SystemInformation.CaptionHeight, SystemInformation.CaptionHeight);
             Point point3 = location + size4;
