@@ -79,17 +79,17 @@ namespace FormPersistencyControlLibrary
                 location = new Point(this.lastForm.RestoreBounds.Location.X, this.lastForm.RestoreBounds.Location.Y);
                 size = new Size(this.lastForm.RestoreBounds.Size.Width, this.lastForm.RestoreBounds.Size.Height);
             }
-            Size size4 = new Size(SystemInformation.CaptionHeight, SystemInformation.CaptionHeight);
-            Point point3 = location + size4;
+            Size captionOffset = new Size(SystemInformation.CaptionHeight, SystemInformation.CaptionHeight);
+            Point cascadeLocation = location + captionOffset;
             // Size is set before the fit test because the test reads host.Size.
             this.host.Size = size;
             // Steps one title-bar height right and down from the last form; e.g. caption height 23
             // and last form at (100,100) gives (123,123). Only the right and bottom edges of the
             // last form's working area are tested; on overflow the window goes to that area's
             // top-left corner.
-            if ((((point3.X + this.host.Size.Width) <= (Screen.GetWorkingArea(this.lastForm).X + Screen.GetWorkingArea(this.lastForm).Width)) && ((point3.Y + this.host.Size.Height) <= (Screen.GetWorkingArea(this.lastForm).Y + Screen.GetWorkingArea(this.lastForm).Height))))
+            if ((((cascadeLocation.X + this.host.Size.Width) <= (Screen.GetWorkingArea(this.lastForm).X + Screen.GetWorkingArea(this.lastForm).Width)) && ((cascadeLocation.Y + this.host.Size.Height) <= (Screen.GetWorkingArea(this.lastForm).Y + Screen.GetWorkingArea(this.lastForm).Height))))
             {
-                this.host.Location = point3;
+                this.host.Location = cascadeLocation;
             }
             else
             {

@@ -147,17 +147,17 @@ namespace FormPersistencyControlLibrary
                 s = new Size(lastForm.RestoreBounds.Size.Width, lastForm.RestoreBounds.Size.Height);
 
             }
-            Size c = new Size(SystemInformation.CaptionHeight, SystemInformation.CaptionHeight);
-            Point d = p + c;           
+            Size captionOffset = new Size(SystemInformation.CaptionHeight, SystemInformation.CaptionHeight);
+            Point cascadeLocation = p + captionOffset;
             // The size is set before the bounds test because the test reads host.Size.
             host.Size = s;
             // If the offset window would cross the right or bottom edge of the working area of
             // lastForm's screen, it goes to that area's top-left corner instead. For example, with
             // a caption height of 23 and a previous window at (100, 100), the new window goes to
             // (123, 123) when it fits.
-            if (!(d.X + host.Size.Width > Screen.GetWorkingArea(lastForm).X + Screen.GetWorkingArea(lastForm).Width
-                || d.Y + host.Size.Height > Screen.GetWorkingArea(lastForm).Y + Screen.GetWorkingArea(lastForm).Height))
-                host.Location = d;
+            if (!(cascadeLocation.X + host.Size.Width > Screen.GetWorkingArea(lastForm).X + Screen.GetWorkingArea(lastForm).Width
+                || cascadeLocation.Y + host.Size.Height > Screen.GetWorkingArea(lastForm).Y + Screen.GetWorkingArea(lastForm).Height))
+                host.Location = cascadeLocation;
             else
                 host.Location = new Point(Screen.GetWorkingArea(lastForm).X,
                     Screen.GetWorkingArea(LastForm).Y);                      
