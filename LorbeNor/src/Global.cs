@@ -15,8 +15,7 @@ namespace LorbeNor
     {
         public static string AppExecPathWithSlash()
         {
-            string execPath = Global.EnsureTrailingSlash(Path.GetDirectoryName(Application.ExecutablePath));
-            return execPath;
+            return Global.EnsureTrailingSlash(Path.GetDirectoryName(Application.ExecutablePath));
         }
 
         public static string EnsureTrailingSlash(string s)
@@ -187,8 +186,7 @@ namespace LorbeNor
             {
                 // At most 200 layouts are read. The return value is the number of entries written.
                 IntPtr[] layouts = new IntPtr[200];
-                uint count = WindowsAPI.GetKeyboardLayoutList(200, layouts);
-                return count;
+                return WindowsAPI.GetKeyboardLayoutList(200, layouts);
             }
         }
     }
@@ -247,8 +245,7 @@ namespace LorbeNor
 
         public static Color ToColor(XmlSerializableColor xmlSerializableColor)
         {
-            Color color = Color.FromArgb(xmlSerializableColor.ArgbColor);
-            return color;
+            return Color.FromArgb(xmlSerializableColor.ArgbColor);
         }
     }
 
@@ -297,8 +294,7 @@ namespace LorbeNor
 
         public static Font ToFont(XmlSerializableFont xmlSerializableFont)
         {
-            Font font = new Font(xmlSerializableFont.FontName, xmlSerializableFont.FontSize, xmlSerializableFont.FontStyle);
-            return font;
+            return new Font(xmlSerializableFont.FontName, xmlSerializableFont.FontSize, xmlSerializableFont.FontStyle);
         }
     }
 }
