@@ -26,7 +26,6 @@ namespace ViCalcConf
         {
             IsSingleInstance = true;
             ShutdownStyle = ShutdownMode.AfterAllFormsClose;
-            ProgComp progComp = new ProgComp();
         }
 
 
