@@ -34,10 +34,8 @@ namespace ViCalcConf
         /// </summary>
         internal void docViewComponent_CustomFileSave(object sender, DocViewControlLibrary.SerializeDocumentEventArgs e)
         {
-            StringWriter writer = new StringWriter();
             XmlSerializer ser = new XmlSerializer(typeof(List<CalcPackage3.FullCalcOperationInfo>));
             ser.Serialize(e.Stream, keyboard1.GetButtonList());
-            writer.Close();
 
             e.Handled = true;
 
