@@ -8,7 +8,6 @@ namespace FormPersistencyControlLibrary
 
     public class FormPersistencyComponent : Component, ISupportInitialize
     {
-        // Methods
         public FormPersistencyComponent()
         {
             this.InitializeComponent();
@@ -143,7 +142,6 @@ namespace FormPersistencyControlLibrary
             this.components = new Container();
         }
 
-        // Properties
         [Browsable(false)]
         public Form HostingForm
         {
@@ -192,7 +190,6 @@ namespace FormPersistencyControlLibrary
             }
         }
 
-        // Fields
         private Form lastForm = null;
         private bool moveToNextCascadePosition = false;
         private Form host;

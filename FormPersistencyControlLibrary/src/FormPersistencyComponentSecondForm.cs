@@ -106,8 +106,6 @@ namespace FormPersistencyControlLibrary
         }
         
         #endregion
-        #region Client code
-        #region Private data members
         private void SavePositionProc()
         {            
             if (host.WindowState == FormWindowState.Normal)
@@ -167,8 +165,6 @@ namespace FormPersistencyControlLibrary
             if (lastForm.WindowState == FormWindowState.Maximized)
                 host.WindowState = FormWindowState.Maximized;
         }
-        #endregion
-        #endregion
         #region ISupportInitialize Members
 
         public void BeginInit()

@@ -9,10 +9,8 @@ namespace FormPersistencyControlLibrary.Properties
     [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "12.0.0.0")]
     internal sealed partial class Settings : ApplicationSettingsBase
     {
-        // Fields
         private static Settings defaultInstance = ((Settings) Synchronized(new Settings()));
 
-        // Properties
         public static Settings Default
         {
             get
