@@ -50,7 +50,7 @@ namespace FormPersistencyControlLibrary
                 if (host == null && DesignMode)
                 {
                     IDesignerHost service = GetService(
-                        typeof(IDesignerHost)) as IDesignerHost; ;
+                        typeof(IDesignerHost)) as IDesignerHost;
                     if (service != null)
                     {
                         host = service.RootComponent as Form;
