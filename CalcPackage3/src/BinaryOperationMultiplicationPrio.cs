@@ -15,7 +15,7 @@ namespace CalcPackage3
         {
             // All multiplication-level operations share priority 4; comparing this value against
             // the other levels decides which operation binds first.
-            operationPrio = 4;
+            operationPrio = (int)OperationPrios.Multiply;
         }
     }
 }

@@ -2011,7 +2011,7 @@ namespace CalcPackage3
             (GetActiveNumberTextBox().control as InputBox).DefaultProcessMessage = true;
             // Sends a Win32 WM_KEYDOWN (0x0100) with the Backspace key code (8) to the active box,
             // so the deletion follows the box's normal key handling and caret position.
-            LorbeNor.WindowsAPI.PostMessage(GetActiveTextBox().Handle, 256, 8, IntPtr.Zero);
+            LorbeNor.WindowsAPI.PostMessage(GetActiveTextBox().Handle, LorbeNor.WindowsAPI.WM_KEYDOWN, 8, IntPtr.Zero);
         }
 
         private void PerformOperationNumberF()

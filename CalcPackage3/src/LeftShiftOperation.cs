@@ -8,7 +8,7 @@ namespace CalcPackage3
         public LeftShiftOperation(Point location, ExpressionWithCoords x, ExpressionWithCoords y)
             : base(location, x, y)
         {
-            this.operationPrio = 2;
+            this.operationPrio = (int)OperationPrios.Shift;
             this.control.Text = GetOperationSymbol();
             this.SetLocation(location);
         }

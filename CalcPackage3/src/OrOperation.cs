@@ -9,7 +9,7 @@ namespace CalcPackage3
         {
             // Priority 0 is the lowest among these operations, so OR binds more loosely than
             // shift, multiply or power.
-            this.operationPrio = 0;
+            this.operationPrio = (int)OperationPrios.Or;
             this.control.Text = GetOperationSymbol();
             this.SetLocation(location);
         }

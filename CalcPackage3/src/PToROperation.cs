@@ -9,7 +9,7 @@ namespace CalcPackage3
             : base(location, x, y)
         {
             // Priority 7 is the highest shown, so the conversion binds before power.
-            this.operationPrio = 7;
+            this.operationPrio = (int)OperationPrios.CoordTrans;
             this.control.Text = GetOperationSymbol();
             this.SetLocation(location);
         }

@@ -9,7 +9,7 @@ namespace CalcPackage3
             : base(location, x, y)
         {
             // Priority 5 binds more tightly than multiplication and shift.
-            this.operationPrio = 5;
+            this.operationPrio = (int)OperationPrios.Power;
             this.control.Text = GetOperationSymbol();
             SetLocation(location);
         }

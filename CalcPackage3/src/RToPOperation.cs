@@ -8,7 +8,7 @@ namespace CalcPackage3
         {
             // Priority 7 is the highest shown here, so the conversion takes whole operands before
             // any other operator applies.
-            this.operationPrio = 7;
+            this.operationPrio = (int)OperationPrios.CoordTrans;
             this.control.Text = this.GetOperationSymbol();
             this.SetLocation(location);
         }

@@ -8,7 +8,7 @@ namespace CalcPackage3
         {
             // Priority 2 places shift between XOR (0) and root (5); the value is compared by code
             // outside this class when the expression is built.
-            operationPrio = 2;
+            operationPrio = (int)OperationPrios.Shift;
             control.Text = this.GetOperationSymbol();
             this.SetLocation(location);
         }

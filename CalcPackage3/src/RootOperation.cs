@@ -7,7 +7,7 @@ namespace CalcPackage3
         public RootOperation(System.Drawing.Point location, ExpressionWithCoords x, ExpressionWithCoords y) : base(location, x, y)
         {
             // Priority 5 binds root tighter than shifts and XOR.
-            operationPrio = 5;
+            operationPrio = (int)OperationPrios.Power;
             control.Text = this.GetOperationSymbol();
             this.SetLocation(location);
         }

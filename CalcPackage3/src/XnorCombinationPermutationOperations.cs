@@ -61,9 +61,9 @@ namespace CalcPackage3
             // the largest factorial that fits in a double; 171! overflows to infinity. x itself is
             // not checked, so a large x can still give infinity.
             double xbdTr = Math.Truncate(ybd.GetDouble());
-            if (xbdTr != ybd.GetDouble() || xbdTr < 0 || xbdTr > 170)
+            if (xbdTr != ybd.GetDouble() || xbdTr < 0 || xbdTr > CalcDisplay.maxNumberForCactorial)
             {
-                MessageBox.Show(String.Format(CalcPackage3.Properties.Resources.PleaseEnterIntegerNumberBetween0andX, 170), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(String.Format(CalcPackage3.Properties.Resources.PleaseEnterIntegerNumberBetween0andX, CalcDisplay.maxNumberForCactorial), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 throw new ConvertException();
             }
             // Cloned from x so the result keeps x's value type.
@@ -116,9 +116,9 @@ namespace CalcPackage3
             ValueClass ybd = y.Calculate();
             // The same 0 to 170 integer check on y as for combinations.
             double xbdTr = Math.Truncate(ybd.GetDouble());
-            if (xbdTr != ybd.GetDouble() || xbdTr < 0 || xbdTr > 170)
+            if (xbdTr != ybd.GetDouble() || xbdTr < 0 || xbdTr > CalcDisplay.maxNumberForCactorial)
             {
-                MessageBox.Show(String.Format(CalcPackage3.Properties.Resources.PleaseEnterIntegerNumberBetween0andX, 170), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(String.Format(CalcPackage3.Properties.Resources.PleaseEnterIntegerNumberBetween0andX, CalcDisplay.maxNumberForCactorial), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 throw new ConvertException();
             }
             ValueClass result = xbd.Clone();

@@ -8,7 +8,7 @@ namespace CalcPackage3
         {
             // Priority 0 is the lowest shown, so XOR binds more loosely than shifts, roots and the
             // rectangular-to-polar conversion.
-            operationPrio = 0;
+            operationPrio = (int)OperationPrios.Or;
             control.Text = this.GetOperationSymbol();
             this.SetLocation(location);
         }
