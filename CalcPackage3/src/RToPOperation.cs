@@ -26,7 +26,7 @@ namespace CalcPackage3
             res.SetFromDouble(System.Math.Sqrt(xCd * xCd + yCd * yCd));
             // Atan2 takes y first and gives radians in the range -pi to pi, so the quadrant
             // follows the signs of both inputs.
-            double resat = System.Math.Atan2(yCd, xCd);
+            double angleInRad = System.Math.Atan2(yCd, xCd);
             CalcDisplay.Default.CR();
             CalcDisplay.Default.ProtOperationSign(Resources.RectangularSymbol);
             CalcDisplay.Default.ProtOperand(xC);
@@ -34,11 +34,11 @@ namespace CalcPackage3
             CalcDisplay.Default.ProtOperationSign(Resources.ConvertSymbol);
             CalcDisplay.Default.ProtOperationSign(Resources.PolarSymbol);
             CalcDisplay.Default.ProtResult(res);
-            ValueClass sysresat = res.Clone();
+            ValueClass angle = res.Clone();
             // The angle is turned from radians into the current angle unit and held in a copy of
             // the same type as the result.
-            sysresat.SetFromDouble(CalcDisplay.Default.angleUnitConv.GetFromRad(resat));
-            CalcDisplay.Default.ProtResult(sysresat);
+            angle.SetFromDouble(CalcDisplay.Default.angleUnitConv.GetFromRad(angleInRad));
+            CalcDisplay.Default.ProtResult(angle);
             CalcDisplay.Default.ProtOperationSign(CalcDisplay.Default.angleUnitConv.GetAngleSymbol());
             // Only the magnitude goes back into the expression; the angle appears only in the
             // record.

@@ -60,8 +60,8 @@ namespace CalcPackage3
             // Only y, the lower index, is checked for being a whole number from 0 to 170. 170! is
             // the largest factorial that fits in a double; 171! overflows to infinity. x itself is
             // not checked, so a large x can still give infinity.
-            double xbdTr = Math.Truncate(ybd.GetDouble());
-            if (xbdTr != ybd.GetDouble() || xbdTr < 0 || xbdTr > CalcDisplay.maxNumberForCactorial)
+            double yTruncated = Math.Truncate(ybd.GetDouble());
+            if (yTruncated != ybd.GetDouble() || yTruncated < 0 || yTruncated > CalcDisplay.maxNumberForCactorial)
             {
                 MessageBox.Show(String.Format(CalcPackage3.Properties.Resources.PleaseEnterIntegerNumberBetween0andX, CalcDisplay.maxNumberForCactorial), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 throw new ConvertException();
@@ -77,12 +77,12 @@ namespace CalcPackage3
                 MessageBox.Show(CalcPackage3.Properties.Resources.CombinationRestriction, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 throw new ConvertException();
             }
-            double counter = CalcDisplay.Factorial(xd);
+            double numerator = CalcDisplay.Factorial(xd);
             double denom1 = CalcDisplay.Factorial(yd);
             double denom2 = CalcDisplay.Factorial(xd - yd);
             // nCr = x!/(y!(x-y)!); 5 and 2 give 120/2/6 = 10. Dividing one step at a time keeps
             // the value in range longer than multiplying the denominators first.
-            result.SetFromDouble(counter / denom1 / denom2);
+            result.SetFromDouble(numerator / denom1 / denom2);
             CalcDisplay.Default.CR();
             // Here the log uses prefix form, symbol first, unlike the infix binary operators.
             CalcDisplay.Default.ProtOperationSign(Properties.Resources.CombinationSymbol);
@@ -115,8 +115,8 @@ namespace CalcPackage3
             ValueClass xbd = x.Calculate();
             ValueClass ybd = y.Calculate();
             // The same 0 to 170 integer check on y as for combinations.
-            double xbdTr = Math.Truncate(ybd.GetDouble());
-            if (xbdTr != ybd.GetDouble() || xbdTr < 0 || xbdTr > CalcDisplay.maxNumberForCactorial)
+            double yTruncated = Math.Truncate(ybd.GetDouble());
+            if (yTruncated != ybd.GetDouble() || yTruncated < 0 || yTruncated > CalcDisplay.maxNumberForCactorial)
             {
                 MessageBox.Show(String.Format(CalcPackage3.Properties.Resources.PleaseEnterIntegerNumberBetween0andX, CalcDisplay.maxNumberForCactorial), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 throw new ConvertException();
@@ -129,10 +129,10 @@ namespace CalcPackage3
                 MessageBox.Show(CalcPackage3.Properties.Resources.CombinationRestriction, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 throw new ConvertException();
             }
-            double counter = CalcDisplay.Factorial(xd);
+            double numerator = CalcDisplay.Factorial(xd);
             double denom2 = CalcDisplay.Factorial(xd - yd);
             // nPr = x!/(x-y)!; 5 and 2 give 120/6 = 20.
-            result.SetFromDouble(counter / denom2);
+            result.SetFromDouble(numerator / denom2);
             CalcDisplay.Default.CR();
             CalcDisplay.Default.ProtOperationSign(Properties.Resources.PermutationSymbol);
             CalcDisplay.Default.ProtOperand(xbd);
