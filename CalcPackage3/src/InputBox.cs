@@ -32,17 +32,17 @@ class InputBox : TextBox
 
     public override bool PreProcessMessage(ref System.Windows.Forms.Message msg)
     {
-      byte uiUpOrDown;//0 = down, 1 = up
+      byte extendedKey;
 
       if (msg.Msg == LorbeNor.WindowsAPI.WM_KEYUP)
       {
-        byte ui;
+        byte scanCode;
 
-        ui = LorbeNor.WindowsAPI.GetScancodeFromParam(msg.LParam, out uiUpOrDown);
-        if (uiUpOrDown == 0)
+        scanCode = LorbeNor.WindowsAPI.GetScancodeFromParam(msg.LParam, out extendedKey);
+        if (extendedKey == 0)
         {
 
-          if (ui == 16+26 || ui == 16+38)
+          if (scanCode == 16+26 || scanCode == 16+38)
           {
             // Shift detected
             lastTimeShiftUp = Environment.TickCount;
@@ -79,9 +79,9 @@ class InputBox : TextBox
 
         byte uiScancodeNumber;
 
-        uiScancodeNumber = LorbeNor.WindowsAPI.GetScancodeFromParam(msg.LParam, out uiUpOrDown);
+        uiScancodeNumber = LorbeNor.WindowsAPI.GetScancodeFromParam(msg.LParam, out extendedKey);
 
-        if (LorbeNor.WindowsAPI.IsNumberOnNumberKeyboard(uiScancodeNumber, uiUpOrDown))
+        if (LorbeNor.WindowsAPI.IsNumberOnNumberKeyboard(uiScancodeNumber, extendedKey))
         {
             short lState;
 
@@ -98,7 +98,7 @@ class InputBox : TextBox
             // (e.g. Shift+8 = multiply) and NOT be the number passed on to the input box
             if (Environment.TickCount - lastTimeShiftUp < detectionTimeDeactivateShiftOverNumber &&
                 CalcDisplay.Default.Keyboard != null &&
-                CalcDisplay.Default.Keyboard.PerformOperation(uiScancodeNumber, uiUpOrDown, true))
+                CalcDisplay.Default.Keyboard.PerformOperation(uiScancodeNumber, extendedKey, true))
             {
               return true;
             }
@@ -112,7 +112,7 @@ class InputBox : TextBox
 
           // Returning true marks the key as handled, so the TextBox does not insert it. If no
           // operation matches, the key falls through to the base class.
-          if (CalcDisplay.Default.Keyboard.PerformOperation(uiScancodeNumber, uiUpOrDown, shiftPressed))
+          if (CalcDisplay.Default.Keyboard.PerformOperation(uiScancodeNumber, extendedKey, shiftPressed))
           {
             return true;
           }
