@@ -510,14 +510,14 @@ namespace CalcPackage3
         /// Reads the value before the length changes, so the text is parsed with the old width. The
         /// value is then copied into a value of the new width.
         /// </summary>
-        private void PerformLengthChange(NonDecimalLength newDecimalLength)
+        private void PerformLengthChange(NonDecimalLength newNonDecimalLength)
         {
             try
             {
                 // The "without message" parse is used so that text which cannot be read does not
                 // stop the length change. The catch still applies the new length.
                 ValueClass v = ActiveTextToNumberWithoutMessage();
-                NonDecimalLength = newDecimalLength;
+                NonDecimalLength = newNonDecimalLength;
                 ValueClass v1 = stringConv.Clone();
                 v1.SetFromValue(v);
                 CR();
@@ -528,7 +528,7 @@ namespace CalcPackage3
             }
             catch (ConvertException)
             {
-                this.NonDecimalLength = newDecimalLength;
+                this.NonDecimalLength = newNonDecimalLength;
             }
         }
 

@@ -78,13 +78,13 @@ namespace CalcPackage3
 
             // A clone of the current converter is used so the deviations are shown in the active
             // number type without changing the shared converter.
-            ValueClass vwert = CalcDisplay.Default.stringConv.Clone();
+            ValueClass deviation = CalcDisplay.Default.stringConv.Clone();
             // The same clone is reused for both deviations; each SetFromDouble overwrites the
             // previous value before it is formatted.
-            vwert.SetFromDouble(CalcDisplay.Default.GetStatisticSigmaNMinus1());
-            sigmaNMinus1toolStripStatusLabel.Text = vwert.CreateCellValue().ToString();
-            vwert.SetFromDouble(CalcDisplay.Default.GetStatisticSigmaN());
-            sigmaNToolStripStatusLabel.Text = vwert.CreateCellValue().ToString();
+            deviation.SetFromDouble(CalcDisplay.Default.GetStatisticSigmaNMinus1());
+            sigmaNMinus1toolStripStatusLabel.Text = deviation.CreateCellValue().ToString();
+            deviation.SetFromDouble(CalcDisplay.Default.GetStatisticSigmaN());
+            sigmaNToolStripStatusLabel.Text = deviation.CreateCellValue().ToString();
 
         }
 
