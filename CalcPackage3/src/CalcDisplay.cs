@@ -1405,7 +1405,7 @@ namespace CalcPackage3
         {
             if (n == 0)
                 return 1;
-            return n * Factorial(n = n - 1);
+            return n * Factorial(n - 1);
         }
 
         /// <summary>
@@ -1436,9 +1436,7 @@ namespace CalcPackage3
                 {
                     // Math.Atan returns radians, which are converted into the selected angle unit
                     // for display.
-                    double rv2 = Math.Atan(dv);
-                    double v11 = angleUnitConv.GetFromRad(rv2);
-                    rv.SetFromDouble(v11);
+                    rv.SetFromDouble(angleUnitConv.GetFromRad(Math.Atan(dv)));
                     ProtOperationSign(Resources.OperationNameArctan);
                     ProtOperand(v);
                     ProtOperationSign(Resources.equalSymbol);
@@ -1509,9 +1507,7 @@ namespace CalcPackage3
                 {
                     // Math.Acos gives NaN for inputs outside [−1, 1]. The result is in radians and
                     // is converted to the selected unit.
-                    double rv2 = Math.Acos(dv);
-                    double rv3 = angleUnitConv.GetFromRad(rv2);
-                    rv.SetFromDouble(rv3);
+                    rv.SetFromDouble(angleUnitConv.GetFromRad(Math.Acos(dv)));
                     ProtOperationSign(Resources.OperationNameArccos);
                     ProtOperand(v);
                     ProtOperationSign(Resources.equalSymbol);
@@ -1576,9 +1572,7 @@ namespace CalcPackage3
                 }
                 else
                 {
-                    double rv2 = Math.Asin(dv);
-                    double rv3 = angleUnitConv.GetFromRad(rv2);
-                    rv.SetFromDouble(rv3);
+                    rv.SetFromDouble(angleUnitConv.GetFromRad(Math.Asin(dv)));
                     ProtOperationSign(Resources.OperationNameArcsin);
                     ProtOperand(v);
                     ProtOperationSign(Resources.equalSymbol);

@@ -152,21 +152,17 @@ namespace CalcPackage3 {
     public override string ToString() {
       // Without a format the default double conversion of the current culture is used.
       if(protFormat==null) {
-        double d = v.GetDouble(); ;
-        return d.ToString();
+        return v.GetDouble().ToString();
       }
 
       switch(protFormat.enumProtFormat) {
       case EnumProtFormat.GeneralPrec:
-        double d1 = v.GetDouble();
         // Precision is appended to the format letter; a generalPrecision of 10 gives "G10".
-        return d1.ToString("G"+protFormat.generalPrecision.ToString());
+        return v.GetDouble().ToString("G"+protFormat.generalPrecision.ToString());
       case EnumProtFormat.Scientific:
-        double d2 = v.GetDouble();
-        return d2.ToString("E"+protFormat.fixedPointPrecision.ToString());
+        return v.GetDouble().ToString("E"+protFormat.fixedPointPrecision.ToString());
       case EnumProtFormat.FixedPoint:
-        double d3 = v.GetDouble();
-        return d3.ToString("F"+protFormat.fixedPointPrecision.ToString());
+        return v.GetDouble().ToString("F"+protFormat.fixedPointPrecision.ToString());
       default:
         return v.GetDouble().ToString();
       }
