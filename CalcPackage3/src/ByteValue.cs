@@ -88,7 +88,7 @@ namespace CalcPackage3
         public override ValueClass Divide(ValueClass b)
         {
             // Division and modulo by a zero byte raise DivideByZeroException.
-            int r = (int)(v / b.GetByte());
+            int r = v / b.GetByte();
             return new ByteValue((byte)r);
         }
 
@@ -99,7 +99,7 @@ namespace CalcPackage3
         {
             // The product is computed as int and then truncated to the low 8 bits, for example 20
             // * 20 = 400 gives 144.
-            int r = (int)(v * b.GetByte());
+            int r = v * b.GetByte();
             return new ByteValue((byte)r);
         }
 
@@ -132,7 +132,7 @@ namespace CalcPackage3
         /// </summary>
         public override double GetDouble()
         {
-            return (double)v;
+            return v;
         }
 
         /// <summary>

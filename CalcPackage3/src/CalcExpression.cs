@@ -317,7 +317,7 @@ namespace CalcPackage3
         }
         internal override string GetOperationSymbol()
         {
-            return(Properties.Resources.PlusSymbol.ToString());
+            return(Properties.Resources.PlusSymbol);
         }
     }
     internal class AndOperation : BinaryOperation
@@ -359,7 +359,7 @@ namespace CalcPackage3
 
         internal override string GetOperationSymbol()
         {
-            return(Properties.Resources.AndSymbol.ToString());
+            return(Properties.Resources.AndSymbol);
         }
     }
 

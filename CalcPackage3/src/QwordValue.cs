@@ -90,12 +90,12 @@ namespace CalcPackage3
         }
         public override double GetDouble()
         {
-            return (double)this.v;
+            return this.v;
         }
 
         public override void SetFromByte(byte b)
         {
-            this.v = (ulong)b;
+            this.v = b;
         }
 
         public override ValueClass XorOperation(ValueClass b)

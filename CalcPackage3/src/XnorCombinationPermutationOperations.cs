@@ -51,7 +51,7 @@ namespace CalcPackage3
 
         internal override string GetOperationSymbol()
         {
-            return Properties.Resources.CombinationSymbol.ToString();
+            return Properties.Resources.CombinationSymbol;
         }
         public override ValueClass Calculate()
         {
@@ -107,7 +107,7 @@ namespace CalcPackage3
         }
         internal override string GetOperationSymbol()
         {
-            return Properties.Resources.PermutationSymbol.ToString();
+            return Properties.Resources.PermutationSymbol;
         }
 
         public override ValueClass Calculate()
