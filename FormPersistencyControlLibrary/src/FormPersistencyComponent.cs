@@ -68,15 +68,15 @@ namespace FormPersistencyControlLibrary
             Size size;
             if (this.lastForm.WindowState == FormWindowState.Normal)
             {
-                location = new Point(this.lastForm.Location.X, this.lastForm.Location.Y);
-                size = new Size(this.lastForm.Size.Width, this.lastForm.Size.Height);
+                location = this.lastForm.Location;
+                size = this.lastForm.Size;
             }
             else
             {
                 // A maximized or minimized last form reports its screen-filling or hidden bounds,
                 // so its normal bounds are taken instead.
-                location = new Point(this.lastForm.RestoreBounds.Location.X, this.lastForm.RestoreBounds.Location.Y);
-                size = new Size(this.lastForm.RestoreBounds.Size.Width, this.lastForm.RestoreBounds.Size.Height);
+                location = this.lastForm.RestoreBounds.Location;
+                size = this.lastForm.RestoreBounds.Size;
             }
             Size captionOffset = new Size(SystemInformation.CaptionHeight, SystemInformation.CaptionHeight);
             Point cascadeLocation = location + captionOffset;

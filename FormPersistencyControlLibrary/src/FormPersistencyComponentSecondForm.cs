@@ -136,13 +136,13 @@ namespace FormPersistencyControlLibrary
             // lastForm must be set whenever MoveToNextCascadePosition is true.
             if (lastForm.WindowState == FormWindowState.Normal)
             {
-                p = new Point(lastForm.Location.X, lastForm.Location.Y);                    
-                s = new Size(lastForm.Size.Width, lastForm.Size.Height);
+                p = lastForm.Location;
+                s = lastForm.Size;
             }
             else
             {
-                p = new Point(lastForm.RestoreBounds.Location.X, lastForm.RestoreBounds.Location.Y);
-                s = new Size(lastForm.RestoreBounds.Size.Width, lastForm.RestoreBounds.Size.Height);
+                p = lastForm.RestoreBounds.Location;
+                s = lastForm.RestoreBounds.Size;
 
             }
             Size captionOffset = new Size(SystemInformation.CaptionHeight, SystemInformation.CaptionHeight);
