@@ -169,6 +169,11 @@ namespace Tests
                         CalcDisplay.Default.PerformOperation(CalcOperation.Addition);
                         CalcDisplay.Default.GetActiveTextBox().Text = "3";
                         CalcDisplay.Default.PerformOperation(CalcOperation.Calculate);
+                        // a row of eight cells: the grid grows columns G and H, which the file holds too
+                        CalcDisplay.Default.GetActiveTextBox().Text = "3";
+                        CalcDisplay.Default.PerformOperation(CalcOperation.RectangularToPolar);
+                        CalcDisplay.Default.GetActiveTextBox().Text = "4";
+                        CalcDisplay.Default.PerformOperation(CalcOperation.Calculate);
                         docs.Items[0].FileName = path;
                         docs.Items[0].IsNewFile = false;
                         Click(form, "fileSaveToolStripMenuItem");
@@ -176,6 +181,7 @@ namespace Tests
                         using (var again = (Form)reopened.OnCreateMainForm(new ReadOnlyCollection<string>(new[] { path })))
                         {
                             Assert.Contains("5", Cells(again));
+                            Assert.Contains("Deg", Cells(again));
                             Assert.Equal(Cells(form), Cells(again));
                         }
                     }

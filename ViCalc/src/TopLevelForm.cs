@@ -270,6 +270,9 @@ namespace ViCalc {
 
 			gridProtocol.Rows.Clear();
 
+			for(int i = gridProtocol.ColumnCount;i < dataTable.Columns.Count;i++)
+				gridProtocol.Columns.Add(dataTable.Columns[i].ColumnName, dataTable.Columns[i].ColumnName);
+
 			for(int i = 0;i < dataTable.Rows.Count - 1;i++)
 				gridProtocol.Rows.Add(dataTable.Rows[i].ItemArray);
 
